@@ -134,19 +134,20 @@ namespace Garrodor
             return "CONVERT(DATETIME, '" + d.ToString("yyyy-MM-dd HH:mm:ss", Inv) + "', 102)";
         }
 
-        /// <summary>field=value; an empty text also matches NULL, as the grid shows NULL as "".</summary>
+        /// <summary>field=value; an empty text adds no condition.</summary>
         public static string VToSQLClause(this string v, string psField)
         {
-            if (string.IsNullOrEmpty(v)) return "(" + psField + " IS NULL OR " + psField + "=N'')";
+            if (string.IsNullOrEmpty(v)) return "1=1";
             return psField + "=" + v.VToSQLSyntax();
         }
 
-        public static string VToSQLClause(this DateTime v, string psField) { return psField + "=" + v.VToSQLSyntax(); }
+        /// <summary>The field falls on the same day as v, whatever its time.</summary>
+        public static string VToSQLClause(this DateTime v, string psField) { return "(" + psField + ">=" + v.Date.VToSQLSyntax() + " AND " + psField + "<" + v.Date.AddDays(1).VToSQLSyntax() + ")"; }
 
-        /// <summary>field=value; zero also matches NULL, as the grid reads NULL as 0.</summary>
+        /// <summary>field=value; zero adds no condition.</summary>
         public static string VToSQLClause(this decimal v, string psField)
         {
-            if (v == 0) return "(" + psField + " IS NULL OR " + psField + "=0)";
+            if (v == 0) return "1=1";
             return psField + "=" + v.ToString(Inv);
         }
 

@@ -240,9 +240,9 @@ namespace Garrodor
                 pSD.ZmanAmtana = (short)(60 * _tmp_h + _tmp_m);
 
                 pSD.SDPrice = fld_SDPrice.Value;
-                // The quantity comes from whichever of the two editors is shown, so the stored
-                // value matches what the user sees.
-                pSD.SDCamut = (fld_SDCamut.Visible) ? (short)fld_SDCamut.Value : (short)txtCamut.Value;
+                // The quantity comes from the editor this kind of user has (VSetControlsStatus),
+                // so the stored value is the one the user typed, whichever tab is shown.
+                pSD.SDCamut = VIsUser(enLevel.boss, enLevel.auditor) ? (short)fld_SDCamut.Value : (short)txtCamut.Value;
 
                 pSD.SDSum = pSD.SDCamut * pSD.SDPrice;
                 fld_txtSDSum.Text = pSD.SDSum.Value.ToString(VDorletor_BLL.VGetCurrencyFormat(Options_Global));
@@ -403,6 +403,7 @@ namespace Garrodor
                         if (pTemp == null) continue;
 
                         bu.BuPrice = pTemp.SDPrice;
+                        bu.IsChanged = true;
                     }
                     gridView_Buca.RefreshData();
                 }
@@ -452,7 +453,7 @@ namespace Garrodor
 
             if (fld_SDCamut.Text.Trim() == "") fld_SDCamut.Text = "0";
             if (txtCamut.Text.Trim() == "") txtCamut.Text = "0";
-            short _camut = (fld_SDCamut.Visible) ? short.Parse(fld_SDCamut.Text.Trim()) : short.Parse(txtCamut.Text.Trim());
+            short _camut = VIsUser(enLevel.boss, enLevel.auditor) ? short.Parse(fld_SDCamut.Text.Trim()) : short.Parse(txtCamut.Text.Trim());
             fld_txtSDSum.Text = ((decimal)_camut * fld_SDPrice.Value).ToString(VDorletor_BLL.VGetCurrencyFormat(Options_Global));
 
             // The worked price is written straight into the focused trip and its grid row, so the

@@ -78,9 +78,9 @@ namespace Garrodor
                 // kilometres times the price per km; for example 200 + 1.5*80 + 0.5*100 = 370.
                 decimal dePrice = deMehirBilvad + deAmtanaMinutes * deMehirAmtana + deMehirKm * deKiloMeters;
 
-                // The quantity comes from fld_SDCamut when it is visible, otherwise from txtCamut,
-                // so the same calculation serves both layouts.
-                short SDCamut = fld_SDCamut.Visible ? Int16.Parse(fld_SDCamut.Text.Trim()) : Int16.Parse(txtCamut.Text.Trim());
+                // The quantity comes from fld_SDCamut for users who see prices, otherwise from
+                // txtCamut, so the same calculation serves both layouts.
+                short SDCamut = VIsUser(enLevel.boss, enLevel.auditor) ? Int16.Parse(fld_SDCamut.Text.Trim()) : Int16.Parse(txtCamut.Text.Trim());
 
                 // The stored price is the price of one trip; the quantity multiplies it only in
                 // the sum, so with a quantity of 2 the 370 above is stored as 370.

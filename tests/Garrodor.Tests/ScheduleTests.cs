@@ -218,6 +218,43 @@ namespace Garrodor.Tests
         }
 
         [Fact]
+        public void QuantityTypedOnTheCardIsSavedFromTheScheduleTab()
+        {
+            var day = new DateTime(2031, 10, 20);
+            var t = Trip(day.AddHours(7), "לקוח");
+            t.SDCamut = 2;
+            Program.VSaveObject(t);
+            var f = Open(day, true);
+            try
+            {
+                Screen.Get<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                Screen.Get<SpinEdit>(f, "fld_SDCamut").Value = 3;
+                Screen.Get<TabControl>(f, "tabControl1").SelectedIndex = 0;
+                Screen.Get<SimpleButton>(f, "cmdUpdateTrips").PerformClick();
+            }
+            finally { f.Close(); }
+            Assert.Equal((short)3, Stored(day).Single().SDCamut);
+        }
+
+        [Fact]
+        public void WithTheOptionOnAssignmentsAreSavedWithTheTripsPrice()
+        {
+            var day = new DateTime(2031, 10, 21);
+            var t = Trip(day.AddHours(7), "לקוח");
+            t.SDPrice = 1000;
+            Program.VSaveObject(t);
+            var b = Buca(t, "משה");
+            b.BuPrice = 700;
+            Program.VSaveObject(b);
+            bool? was = Program.Options_Global.MehirAzmanaToNehag;
+            Program.Options_Global.MehirAzmanaToNehag = true;
+            var f = Open(day, true);
+            try { Screen.Get<SimpleButton>(f, "cmdUpdateTrips").PerformClick(); }
+            finally { f.Close(); Program.Options_Global.MehirAzmanaToNehag = was; }
+            Assert.Equal(1000m, Bucas(t.PrimKey).Single().BuPrice);
+        }
+
+        [Fact]
         public void ClosingWhileUnlockedSavesTheEdit()
         {
             var day = new DateTime(2031, 11, 18);

@@ -297,10 +297,13 @@ namespace Garrodor.Tests
         {
             string a = Unique("לקוח סידור");
             DateTime d = new DateTime(2024, 8, 6);
-            Invoice(a, 8151, "T1", d, 100);
-            TableSD trip = new TableSD { OrgKey = Program.OrgKey, SDDate = d, SDOrganization = a, SDOrder = "T1" };
+            Invoice(a, 8151, "T1", d.AddHours(14.5), 100);
+            TableSD trip = new TableSD { OrgKey = Program.OrgKey, SDDate = d.AddHours(8), SDOrganization = a, SDOrder = "T1", SDFromPlace = "באר שבע", SDToPlace = "ירושלים", SDPrice = 1000 };
+            TableSD bare = new TableSD { OrgKey = Program.OrgKey, SDDate = d.AddHours(10), SDOrganization = a, SDOrder = "T1" };
             Program.VSaveObject(trip);
+            Program.VSaveObject(bare);
             Program.VSaveObject(new TableSD { OrgKey = Program.OrgKey, SDDate = d, SDOrganization = a, SDOrder = "T2" });
+            Program.VSaveObject(new TableSD { OrgKey = Program.OrgKey, SDDate = d.AddDays(1), SDOrganization = a, SDOrder = "T1" });
             frmRicuzHeshboniot frm = OpenSummary(new DateTime(2024, 8, 1));
             Click(frm, "cmdRefreshTrips");
 
@@ -313,7 +316,7 @@ namespace Garrodor.Tests
             frmSidurAvoda sched = (frmSidurAvoda)Program.lst_openedForms.Single(f => f is frmSidurAvoda);
             Assert.Equal(d, sched.dtSDDate.DateTime.Date);
             GridView g = F<GridView>(sched, "gridView_SD");
-            Assert.Equal(new object[] { trip.PrimKey }, Enumerable.Range(0, g.RowCount).Select(i => g.GetRowCellValue(i, "PrimKey")));
+            Assert.Equal(new object[] { trip.PrimKey, bare.PrimKey }, Enumerable.Range(0, g.RowCount).Select(i => g.GetRowCellValue(i, "PrimKey")));
         }
     }
 }
