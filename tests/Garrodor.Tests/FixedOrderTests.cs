@@ -68,16 +68,7 @@ namespace Garrodor.Tests
         }
 
         /// <summary>Chooses an item of a grid cell's combo, as the user does in the cell's editor.</summary>
-        static void Choose(Form f, int pnView, string psField, string psItem)
-        {
-            GridView v = View(f, pnView);
-            DataGridView body = Screen.Get<GridControl>(f, "gridControl" + pnView).Controls.OfType<DataGridView>().Single();
-            body.CurrentCell = body.Rows[v.FocusedRowHandle].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.Tag == v.Columns[psField]);
-            body.BeginEdit(true);
-            var editor = (ComboBox)body.EditingControl;
-            editor.SelectedIndex = editor.Items.IndexOf(psItem);
-            body.EndEdit();
-        }
+        static void Choose(Form f, int pnView, string psField, string psItem) { Screen.Choose(View(f, pnView), View(f, pnView).Columns[psField], psItem); }
 
         [Fact]
         public void OrdersAreListedWithTheFocusedOrdersAssignments()

@@ -23,6 +23,25 @@ namespace Garrodor.Tests
             return (T)Program.lst_openedForms.Single(f => f is T);
         }
 
+        /// <summary>Clicks the form's button or menu item by its field name.</summary>
+        public static void Click(object o, string psName)
+        {
+            object c = Get<object>(o, psName);
+            if (c is SimpleButton) ((SimpleButton)c).PerformClick(); else ((ToolStripMenuItem)c).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Chooses an item of the focused row's cell in the column, as the user does in the cell's combo editor.</summary>
+        public static void Choose(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn col, string psItem)
+        {
+            DataGridView body = v.GridControl.Controls.OfType<DataGridView>().Single();
+            body.CurrentCell = body.Rows[v.FocusedRowHandle].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.Tag == col);
+            body.BeginEdit(true);
+            var editor = (ComboBox)body.EditingControl;
+            editor.SelectedIndex = editor.Items.IndexOf(psItem);
+            body.EndEdit();
+        }
+
         public static void Press(Control c) { typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty }); }
 
         /// <summary>Clicks a link label's link (LinkClicked; Press raises the Click some links use).</summary>

@@ -22,17 +22,9 @@ namespace Garrodor.Tests
             foreach (Form f in Program.lst_openedForms.ToList()) f.Close();
         }
 
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
+        static T F<T>(object o, string name) { return Screen.Get<T>(o, name); }
 
-        static void Click(object o, string name)
-        {
-            object c = F<object>(o, name);
-            if (c is SimpleButton) ((SimpleButton)c).PerformClick(); else ((ToolStripMenuItem)c).PerformClick();
-            Application.DoEvents();
-        }
+        static void Click(object o, string name) { Screen.Click(o, name); }
 
         static string Unique(string s) { return s + " " + Guid.NewGuid().ToString("N").Substring(0, 6); }
 

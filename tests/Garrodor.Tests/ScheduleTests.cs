@@ -312,15 +312,8 @@ namespace Garrodor.Tests
         /// <summary>Picks an item in the combo editor of a cell of the focused row, then leaves the row.</summary>
         static void Choose(frmSidurAvoda f, string column, string item)
         {
-            GridView v = Assignments(f);
-            var body = (DataGridView)v.GridControl.Controls[0];
-            var col = Screen.Get<DevExpress.XtraGrid.Columns.GridColumn>(f, column);
-            body.CurrentCell = body[body.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == col).Index, v.FocusedRowHandle];
-            body.BeginEdit(true);
-            var ed = (ComboBoxEdit)body.EditingControl;
-            ed.SelectedIndex = ed.Properties.Items.IndexOf(item);
-            body.EndEdit();
-            v.UpdateCurrentRow();
+            Screen.Choose(Assignments(f), Screen.Get<DevExpress.XtraGrid.Columns.GridColumn>(f, column), item);
+            Assignments(f).UpdateCurrentRow();
         }
 
         [Fact]
