@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
@@ -735,6 +736,8 @@ namespace Garrodor
 
                 DataTable dt5_tableHeshCab = VExt.VGetDataTable(sql5, VGetConStringTo_mdb_file);
 
+                Dictionary<int, object> mapHeshbonit = new Dictionary<int, object>();
+                Dictionary<int, object> mapCabala = new Dictionary<int, object>();
                 int nCounter = 1;
                 foreach (DataRow rec in dt.Rows)
                 {
@@ -750,8 +753,7 @@ namespace Garrodor
                     // The old invoice number in the line and link rows is rewritten to the new key
                     // before those rows are saved. This relies on the saves below running after
                     // both parent loops have finished.
-                    VExt.VReplaceFieldValue(dt2_tableSherut, "KeyToHeshbonit", (int)rec["MsHeshbonit"], heshbon.PrimKey);
-                    VExt.VReplaceFieldValue(dt5_tableHeshCab, "KeyToHeshbonit", (int)rec["MsHeshbonit"], heshbon.PrimKey);
+                    mapHeshbonit[(int)rec["MsHeshbonit"]] = heshbon.PrimKey;
                     VUpdateCounter(txtCounter, nCounter++, dt.Rows.Count);
 
                 }
@@ -767,10 +769,14 @@ namespace Garrodor
 
                     // This is the same key rewrite for receipts. The link table gets a second
                     // rewrite here, so its rows end up carrying both new keys.
-                    VExt.VReplaceFieldValue(dt4_tableTashlumim, "KeyToCabala", (int)rec["MsCabala"], cabala.PrimKey);
-                    VExt.VReplaceFieldValue(dt5_tableHeshCab, "KeyToCabala", (int)rec["MsCabala"], cabala.PrimKey);
+                    mapCabala[(int)rec["MsCabala"]] = cabala.PrimKey;
                     VUpdateCounter(txtCounter, nCounter++, dt3.Rows.Count);
                 }
+
+                VRemapKeys(dt2_tableSherut, "KeyToHeshbonit", mapHeshbonit);
+                VRemapKeys(dt5_tableHeshCab, "KeyToHeshbonit", mapHeshbonit);
+                VRemapKeys(dt4_tableTashlumim, "KeyToCabala", mapCabala);
+                VRemapKeys(dt5_tableHeshCab, "KeyToCabala", mapCabala);
 
                 nCounter = 1;
                 foreach (DataRow rec in dt2_tableSherut.Rows)
@@ -811,6 +817,15 @@ namespace Garrodor
             }
             finally
             {
+            }
+        }
+        private static void VRemapKeys(DataTable dt, string fieldName, Dictionary<int, object> map)
+        {
+            foreach (DataRow row in dt.Rows)
+            {
+                if (row.IsNull(fieldName)) continue;
+                int oldKey = Convert.ToInt32(row[fieldName]);
+                if (map.ContainsKey(oldKey)) row[fieldName] = map[oldKey];
             }
         }
         #endregion Import_TableHeshboniot

@@ -298,14 +298,6 @@ namespace Garrodor
             catch (Exception X) { VErrorSave(X, psSQL); return null; }
         }
 
-        /// <summary>Sets every value piOld of the column to piNew.</summary>
-        public static void VReplaceFieldValue(DataTable dt, string psColumn, int piOld, int piNew)
-        {
-            if (dt == null || !dt.Columns.Contains(psColumn)) return;
-            foreach (DataRow r in dt.Rows)
-                if (!r.IsNull(psColumn) && Convert.ToInt32(r[psColumn]) == piOld) r[psColumn] = piNew;
-        }
-
         /// <summary>The first table of the XML; null for no XML or no table.</summary>
         public static DataTable VDataTableFromXML(string psXML, XmlReadMode mode)
         {
