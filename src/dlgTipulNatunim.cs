@@ -22,12 +22,22 @@ namespace Garrodor
                 {
                     strSQL = "SELECT * FROM tbl_Orgs WHERE org_key=" + Program.OrgKey.ToString().VToSQLSyntax();
                     Program.Org = Program.VGetItem<WCFGeneric.tbl_Orgs>(strSQL, bUserDBS:false);
+                    if (Program.Org == null) throw new NullReferenceException();
                 }
                 catch (Exception)
                 {
                     MessageBox.Show("האירגון לא נמצא במערכת" + "\r\n" + "org_key=" + Program.OrgKey);
-                    // Returning here leaves every field empty and enabled as set in the designer;
+                    // Returning here leaves every field empty, with the same rights applied as below;
                     // Cursor is still reset by the outer finally.
+                    bool admin = (Program.User.usr_level == 3); // מנהל מערכת
+                    txtTitle.Enabled = txtSubTitle.Enabled = txtAddress.Enabled = txtEmails.Enabled = admin;
+                    txtTelephones.Enabled = txtOsekMurshe.Enabled = txtTikMasAhnasa.Enabled = txtTikNicuim.Enabled = admin;
+                    cmdUpdate.Enabled = admin;
+                    chRehavim.Enabled = chAtcaotMehir.Enabled = chOptions.Enabled = admin;
+                    chAzmanotKvuot.Enabled = chHeshbCabalot.Enabled = chCablanim.Enabled = admin;
+                    chLakohot.Enabled = chMaslulim.Enabled = chMehiron.Enabled = admin;
+                    chNehagim.Enabled = chSidurAvoda.Enabled = admin;
+                    cmdDoImport.Enabled = cmdDoExport.Enabled = cmdDoClosePeriod.Enabled = admin;
                     return;
                 }
                 // Only usr_level 3 may edit the company details, save them, or run imports.
