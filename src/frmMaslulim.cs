@@ -155,12 +155,11 @@ namespace Garrodor
                     return;
                 }
 
-                // The object is taken out of the bound list before the server delete is called.
-                // The result in b is not checked, so if the delete fails the row is still gone
-                // from the grid until the next refresh.
-                lst.Remove(ob);
-
+                // The object is taken out of the bound list only after the server delete succeeds,
+                // so a failed delete leaves the row in the grid.
                 bool b = Program.VDeleteItem("TableMaslulim", ob);
+                if (b)
+                    lst.Remove(ob);
                 gridView1.RefreshData();
             }
             catch (Exception exc)
