@@ -43,7 +43,7 @@ namespace Garrodor
 			try
 			{
 				//-------------------- Types used in this window ---------------------
-				sql = "SELECT DISTINCT LTRIM(ISNULL(CarType,'') + ' ' + ISNULL(CarNumber,'')) AS fld FROM TableRehev WHERE OrgKey=" + OrgKey.ToString() + " ORDER BY CarType";
+				sql = "SELECT DISTINCT LTRIM(ISNULL(CarType,'') + ' ' + ISNULL(CarNumber,'')) AS fld FROM TableRehev WHERE OrgKey=" + OrgKey.ToString() + " ORDER BY fld";
 				// The list holds type and number from TableRehev joined by a space and trimmed, so
 				// a row with only a number still gives a non-empty entry.
 				Program.VFillComboText(cbCarType, sql, true);
