@@ -140,9 +140,9 @@ namespace Garrodor
             if (Program.VSaveObject(item, true))
             {
                 this.Store.Add(item);
-                // When View is the same list as Store, this adds the item to that list a second
-                // time.
-                this.View.Add(item);
+                // When View is the same list as Store, the item is already in it and is not added
+                // a second time.
+                if (!ReferenceEquals(this.View, this.Store)) this.View.Add(item);
                 if (this.GridView != null)
                 {
                     this.GridView.RefreshData();
