@@ -1549,6 +1549,7 @@ namespace Garrodor
                 // The server delete runs before the local removal, so the object passed in is
                 // still the current quote.
                 bool b = Program.VDeleteItem("tblAtcaotMehir", lstAtcaotMehir[CurIndex]);
+                if (!b) return;
                 lstAtcaotMehir.RemoveAt(CurIndex);
                 // After RemoveAt, m_Index may point past the end or at the next quote. Stepping
                 // back reloads the header fields and detail lines for a quote that still exists,

@@ -180,10 +180,8 @@ namespace Garrodor
                     return;
                 }
 
-                lst.Remove(obj);
-                // The row leaves lst before the database delete, so if the delete throws, the grid
-                // no longer shows a row that still exists until the next refresh.
-                Program.VDeleteItem("TableCablans", obj.PrimKey.ToString(), "PrimKey");
+                if (Program.VDeleteItem("TableCablans", obj.PrimKey.ToString(), "PrimKey"))
+                    lst.Remove(obj);
                 gridView1.RefreshData();
                 // After removal the list is one shorter, so focus moves to the row above the
                 // deleted one; deleting row 0 gives -1, which leaves no row focused and disables

@@ -270,6 +270,7 @@ namespace Garrodor
 				TableSherut c_item = lstSherut.Find(_ => _.PrimKey == nSelectedKeyValue);
 				if (c_item == null) return;
 				bool b = Program.VDeleteItem("TableSherut", c_item);
+				if (!b) return;
 				lstSherut.Remove(c_item);
 				gridView_Hesh.RefreshData();
 				// Focus moves to the row above the deleted one. When the first row is deleted this
@@ -591,6 +592,7 @@ namespace Garrodor
 				TableTashlumim c_item = lstTashlumim.Find(item => item.PrimKey == nSelectedKeyValue);
 				if (c_item == null) return;
 				bool b = Program.VDeleteItem("TableTashlumim", c_item);
+				if (!b) return;
 				lstTashlumim.Remove(c_item);
 				gridView_Cab.RefreshData();
 				gridView_Cab.FocusedRowHandle = nFocusedRow - 1;

@@ -120,12 +120,9 @@ namespace Garrodor
                     MessageBox.Show("הפריט לא נמצא במערכת");
                     return;
                 }
-                // The row leaves the in-memory list first, so the grid stops showing it after
-                // RefreshData.
-                lstDrivers.Remove(row);
-
                 // delete from DB
                 bool ok = Program.VDeleteItem("TableDrivers", row);
+                if (ok) lstDrivers.Remove(row);
                 gridView1.RefreshData();
             }
             catch (Exception ex)

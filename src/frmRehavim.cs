@@ -136,11 +136,8 @@ namespace Garrodor {
                     return;
                 }
 
-                // The item leaves the local list before the server delete, so the grid no longer
-                // shows it after RefreshData.
-                lst.Remove(oTableRehev);
-
                 bool fRet = Program.VDeleteItem("TableRehev", oTableRehev);
+                if (fRet) lst.Remove(oTableRehev);
                 gridView1.RefreshData();
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message + "\r\n" + ex.StackTrace);

@@ -129,8 +129,8 @@ namespace Garrodor
 				}
 
 				//----------------------
-				lst.Remove(rowSelected);
-				Program.VDeleteItem("TableDrivers", rowSelected);
+				if (Program.VDeleteItem("TableDrivers", rowSelected))
+					lst.Remove(rowSelected);
 				gridView1.RefreshData();
 				// Focus moves to the row above the deleted one, capped at the new last row.
 				// Deleting the top row gives -1, which leaves no row focused and so disables
