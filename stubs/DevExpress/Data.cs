@@ -10,7 +10,6 @@ namespace DevExpress.Data
     public class CustomSummaryEventArgs : EventArgs
     {
         public CustomSummaryEventArgs() { }
-        public CustomSummaryEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; set; }
         public object TotalValue { get; set; }
     }

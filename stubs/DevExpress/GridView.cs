@@ -52,8 +52,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -390,7 +389,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             focused = handle;
             if (!fromGrid) SyncCurrentCell();
             if (handle != prev || (previous != null && handle >= 0))
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
         }
 
         #endregion

@@ -57,8 +57,6 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(object[] items) => AddMany(items);
         public bool Contains(object item) => List.Contains(item);
         public int IndexOf(object item) => List.IndexOf(item);
-        public void Insert(int index, object item) => List.Insert(index, item);
-        public void Remove(object item) => List.Remove(item);
     }
 
     public class EditorButton
@@ -86,7 +84,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; } = "";

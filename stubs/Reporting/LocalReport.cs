@@ -34,7 +34,6 @@ namespace Microsoft.Reporting.WinForms
     public class ReportParameterInfo
     {
         public string Name { get; internal set; }
-        public string Prompt { get; internal set; }
         public IList<string> Values { get; internal set; }
     }
 
@@ -46,8 +45,6 @@ namespace Microsoft.Reporting.WinForms
 
     public class Warning
     {
-        public string Code { get; internal set; }
-        public string Message { get; internal set; }
     }
 
     public class LocalReport
@@ -68,12 +65,6 @@ namespace Microsoft.Reporting.WinForms
             return x.Descendants().Where(e => e.Name.LocalName == child && e.Parent != null && e.Parent.Name.LocalName == parent);
         }
 
-        static string Child(XElement e, string name)
-        {
-            var c = e.Elements().FirstOrDefault(x => x.Name.LocalName == name);
-            return c == null ? null : c.Value;
-        }
-
         public IList<string> GetDataSourceNames()
         {
             return Named(Definition(), "DataSet", "DataSets").Select(e => (string)e.Attribute("Name")).Where(n => n != null).ToList();
@@ -90,7 +81,7 @@ namespace Microsoft.Reporting.WinForms
                 if (!m_Values.TryGetValue(name, out values))
                     values = e.Descendants().Where(v => v.Name.LocalName == "Value" && v.Parent.Name.LocalName == "Values"
                         && v.Parent.Parent.Name.LocalName == "DefaultValue").Select(v => v.Value).ToList();
-                list.Add(new ReportParameterInfo { Name = name, Prompt = Child(e, "Prompt"), Values = values });
+                list.Add(new ReportParameterInfo { Name = name, Values = values });
             }
             return new ReportParameterInfoCollection(list);
         }
@@ -110,8 +101,7 @@ namespace Microsoft.Reporting.WinForms
         public byte[] Render(string format, string deviceInfo)
         {
             var pages = new List<MemoryStream>();
-            Warning[] warnings;
-            Render(format, deviceInfo, (n, x, e, m, s) => { var ms = new MemoryStream(); pages.Add(ms); return ms; }, out warnings);
+            Render(format, deviceInfo, (n, x, e, m, s) => { var ms = new MemoryStream(); pages.Add(ms); return ms; }, out _);
             return pages.Count == 0 ? new byte[0] : pages[0].ToArray();
         }
 
