@@ -125,7 +125,7 @@ namespace DevExpress.XtraGrid
     internal class GridDateEditor : DateTimePicker, IDataGridViewEditingControl
     {
         object original;
-        bool time, loading;
+        bool isTime, loading;
 
         internal void Begin(RepositoryItem item, object value, DataGridViewCellStyle style)
         {
@@ -133,11 +133,11 @@ namespace DevExpress.XtraGrid
             try
             {
                 original = value;
-                time = item is RepositoryItemTimeEdit;
+                isTime = item is RepositoryItemTimeEdit;
                 string f = item?.EditFormat.FormatString;
                 Format = DateTimePickerFormat.Custom;
-                CustomFormat = string.IsNullOrEmpty(f) || f.Contains("{") ? (time ? "HH:mm" : "dd/MM/yyyy") : f;
-                ShowUpDown = time;
+                CustomFormat = string.IsNullOrEmpty(f) || f.Contains("{") ? (isTime ? "HH:mm" : "dd/MM/yyyy") : f;
+                ShowUpDown = isTime;
                 DateTime d = value is DateTime dt ? dt : value is TimeSpan ts ? DateTime.Today + ts : DateTime.Today;
                 Value = d < MinimumDateTime ? MinimumDateTime : d > MaximumDateTime ? MaximumDateTime : d;
                 EditingControlValueChanged = false;
@@ -151,7 +151,7 @@ namespace DevExpress.XtraGrid
             get
             {
                 if (!EditingControlValueChanged) return original;
-                if (!time) return Value;
+                if (!isTime) return Value;
                 DateTime day = original is DateTime od ? od.Date : DateTime.Today;
                 return day + new TimeSpan(Value.Hour, Value.Minute, 0);
             }

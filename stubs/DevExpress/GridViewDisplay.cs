@@ -295,16 +295,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 b.RowTemplate.Height = rowHeight;
                 foreach (DataGridViewRow r in b.Rows) r.Height = rowHeight;
             }
-            if (columnPanelRowHeight > 0)
-            {
-                b.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                b.ColumnHeadersHeight = Math.Max(columnPanelRowHeight, 4);
-            }
-            else
-            {
-                b.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                b.ColumnHeadersHeight = headerFont.Height + 9;
-            }
+            b.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            b.ColumnHeadersHeight = columnPanelRowHeight > 0 ? Math.Max(columnPanelRowHeight, 4) : headerFont.Height + 9;
             gcl.Footer.Font = footerFont;
             gcl.Footer.Height = footerFont.Height + 10;
             gcl.Footer.Visible = OptionsView.ShowFooter;
@@ -385,8 +377,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Body_CurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing) return;
-            GridBody b = Body;
-            Point p = b.CurrentCellAddress;
+            Point p = Body.CurrentCellAddress;
             if (p.X >= 0) focusedColumn = ColumnAt(p.X);
             if (p.Y != focused) SetFocusedRow(p.Y, true);
         }

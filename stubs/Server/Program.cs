@@ -119,7 +119,7 @@ namespace Garrodor.Server
                     { "usr_guid", SeedUserGuid },
                     { "usr_name", "מנהל" },
                     { "usr_psw", "1234" },
-                    { "usr_level", 3 },
+                    { "usr_level", (int)enLevel.boss },
                 });
                 tr.Commit();
             }

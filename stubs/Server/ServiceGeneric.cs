@@ -92,7 +92,7 @@ namespace Garrodor.Server
                 }
             }
             foreach (var row in rows)
-                dt.Rows.Add(row.Select((v, i) => Db.ConvertTo(v, dt.Columns[i].DataType) ?? (object)DBNull.Value).ToArray());
+                dt.Rows.Add(row.Select((v, i) => Db.ConvertTo(v, dt.Columns[i].DataType) ?? DBNull.Value).ToArray());
             return dt;
         }
 
@@ -148,9 +148,7 @@ namespace Garrodor.Server
         {
             MethodInfo m = typeof(VExt).GetMethods(BindingFlags.Public | BindingFlags.Static)
                 .First(x => x.Name == name && x.IsGenericMethodDefinition && x.GetGenericArguments().Length == 1).MakeGenericMethod(t);
-            var ps = m.GetParameters();
-            var args = ps.Select((p, i) => i == 0 ? arg : p.DefaultValue).ToArray();
-            return m.Invoke(null, args);
+            return m.Invoke(null, m.GetParameters().Select((p, i) => i == 0 ? arg : p.DefaultValue).ToArray());
         }
 
         static string KeyName(object entity) =>

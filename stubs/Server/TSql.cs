@@ -16,11 +16,11 @@ namespace Garrodor.Server
     {
         public const string DateFormat = "yyyy-MM-dd HH:mm:ss";
 
-        enum K { Space, Str, Word, Other, Group }
+        enum NodeKind { Space, Str, Word, Other, Group }
 
         class Node
         {
-            public K Kind;
+            public NodeKind Kind;
             public string Text;           // leaf text; for Str the literal without the N prefix
             public List<Node> Items;      // Group: the nodes between the parentheses
         }
@@ -29,7 +29,7 @@ namespace Garrodor.Server
         {
             var tokens = Tokenize(sql);
             int depth = 0, i = 0;
-            foreach (Node t in tokens.Where(t => t.Kind == K.Other))
+            foreach (Node t in tokens.Where(t => t.Kind == NodeKind.Other))
                 if ((depth += t.Text == "(" ? 1 : t.Text == ")" ? -1 : 0) < 0) break;
             return depth != 0 ? sql : Emit(Parse(tokens, ref i));   // unbalanced: left for SQLite to refuse
         }
@@ -45,7 +45,7 @@ namespace Garrodor.Server
                 if (char.IsWhiteSpace(c))
                 {
                     while (i < s.Length && char.IsWhiteSpace(s[i])) i++;
-                    list.Add(new Node { Kind = K.Space, Text = s.Substring(st, i - st) });
+                    list.Add(new Node { Kind = NodeKind.Space, Text = s.Substring(st, i - st) });
                 }
                 else if (c == '\'' || ((c == 'N' || c == 'n') && i + 1 < s.Length && s[i + 1] == '\''))
                 {
@@ -56,24 +56,24 @@ namespace Garrodor.Server
                         if (s[i] == '\'') { if (i + 1 < s.Length && s[i + 1] == '\'') i += 2; else { i++; break; } }
                         else i++;
                     }
-                    list.Add(new Node { Kind = K.Str, Text = s.Substring(st, i - st) });
+                    list.Add(new Node { Kind = NodeKind.Str, Text = s.Substring(st, i - st) });
                 }
                 else if (c == '[' || c == '"')
                 {
                     char end = c == '[' ? ']' : '"';
                     i = s.IndexOf(end, i + 1);
                     i = i < 0 ? s.Length : i + 1;
-                    list.Add(new Node { Kind = K.Word, Text = s.Substring(st, i - st) });
+                    list.Add(new Node { Kind = NodeKind.Word, Text = s.Substring(st, i - st) });
                 }
                 else if (char.IsLetterOrDigit(c) || c == '_' || c == '@' || c == '#')
                 {
                     while (i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#' || s[i] == '.' || s[i] == '$')) i++;
-                    list.Add(new Node { Kind = K.Word, Text = s.Substring(st, i - st) });
+                    list.Add(new Node { Kind = NodeKind.Word, Text = s.Substring(st, i - st) });
                 }
                 else
                 {
                     i++;
-                    list.Add(new Node { Kind = K.Other, Text = c.ToString() });
+                    list.Add(new Node { Kind = NodeKind.Other, Text = c.ToString() });
                 }
             }
             return list;
@@ -86,19 +86,19 @@ namespace Garrodor.Server
             while (i < tokens.Count)
             {
                 Node t = tokens[i++];
-                if (t.Kind == K.Other && t.Text == ")") return nodes;
-                if (t.Kind == K.Other && t.Text == "(") nodes.Add(new Node { Kind = K.Group, Items = Parse(tokens, ref i) });
+                if (t.Kind == NodeKind.Other && t.Text == ")") return nodes;
+                if (t.Kind == NodeKind.Other && t.Text == "(") nodes.Add(new Node { Kind = NodeKind.Group, Items = Parse(tokens, ref i) });
                 else nodes.Add(t);
             }
             return nodes;
         }
 
         static bool Is(Node n, string word) =>
-            n != null && n.Kind == K.Word && string.Equals(n.Text, word, StringComparison.OrdinalIgnoreCase);
+            n != null && n.Kind == NodeKind.Word && string.Equals(n.Text, word, StringComparison.OrdinalIgnoreCase);
 
         static int Neighbour(List<Node> nodes, int i, int step)
         {
-            for (i += step; i >= 0 && i < nodes.Count; i += step) if (nodes[i].Kind != K.Space) return i;
+            for (i += step; i >= 0 && i < nodes.Count; i += step) if (nodes[i].Kind != NodeKind.Space) return i;
             return -1;
         }
 
@@ -107,14 +107,14 @@ namespace Garrodor.Server
         {
             var args = new List<List<Node>> { new List<Node>() };
             foreach (Node n in group.Items)
-                if (n.Kind == K.Other && n.Text == ",") args.Add(new List<Node>());
+                if (n.Kind == NodeKind.Other && n.Text == ",") args.Add(new List<Node>());
                 else args[args.Count - 1].Add(n);
-            return args.Select(a => a.Where(n => n.Kind != K.Space).Any() ? Trim(a) : new List<Node>()).ToList();
+            return args.Select(a => a.Where(n => n.Kind != NodeKind.Space).Any() ? Trim(a) : new List<Node>()).ToList();
         }
 
         static List<Node> Trim(List<Node> a)
         {
-            int s = a.FindIndex(n => n.Kind != K.Space), e = a.FindLastIndex(n => n.Kind != K.Space);
+            int s = a.FindIndex(n => n.Kind != NodeKind.Space), e = a.FindLastIndex(n => n.Kind != NodeKind.Space);
             return a.GetRange(s, e - s + 1);
         }
 
@@ -123,13 +123,13 @@ namespace Garrodor.Server
         {
             if (idx < 0 || idx >= nodes.Count) return false;
             Node n = nodes[idx];
-            if (n.Kind == K.Str) return true;
+            if (n.Kind == NodeKind.Str) return true;
             Node call = null, grp = null;
-            if (before && n.Kind == K.Group) { grp = n; int c = Neighbour(nodes, idx, -1); call = c < 0 ? null : nodes[c]; }
-            if (!before && n.Kind == K.Word) { call = n; int g = Neighbour(nodes, idx, 1); grp = g < 0 ? null : nodes[g]; }
-            if (grp == null || grp.Kind != K.Group || !(Is(call, "ISNULL") || Is(call, "IFNULL"))) return false;
+            if (before && n.Kind == NodeKind.Group) { grp = n; int c = Neighbour(nodes, idx, -1); call = c < 0 ? null : nodes[c]; }
+            if (!before && n.Kind == NodeKind.Word) { call = n; int g = Neighbour(nodes, idx, 1); grp = g < 0 ? null : nodes[g]; }
+            if (grp == null || grp.Kind != NodeKind.Group || !(Is(call, "ISNULL") || Is(call, "IFNULL"))) return false;
             var args = Args(grp);
-            return args.Count == 2 && args[1].Count == 1 && args[1][0].Kind == K.Str;
+            return args.Count == 2 && args[1].Count == 1 && args[1][0].Kind == NodeKind.Str;
         }
 
         static string Emit(List<Node> nodes)
@@ -139,8 +139,8 @@ namespace Garrodor.Server
             {
                 Node n = nodes[i];
                 int gi = Neighbour(nodes, i, 1);
-                Node g = gi >= 0 && nodes[gi].Kind == K.Group ? nodes[gi] : null;
-                if (n.Kind == K.Word && g != null)
+                Node g = gi >= 0 && nodes[gi].Kind == NodeKind.Group ? nodes[gi] : null;
+                if (n.Kind == NodeKind.Word && g != null)
                 {
                     string call = CallRewrite(n, g);
                     if (call != null) { sb.Append(call); i = gi; continue; }
@@ -148,8 +148,8 @@ namespace Garrodor.Server
                 }
                 switch (n.Kind)
                 {
-                    case K.Group: sb.Append('(').Append(Emit(n.Items)).Append(')'); break;
-                    case K.Other when n.Text == "+":
+                    case NodeKind.Group: sb.Append('(').Append(Emit(n.Items)).Append(')'); break;
+                    case NodeKind.Other when n.Text == "+":
                         bool str = IsStringOperand(nodes, Neighbour(nodes, i, -1), true) || IsStringOperand(nodes, Neighbour(nodes, i, 1), false);
                         sb.Append(str ? "||" : "+");
                         break;
@@ -166,7 +166,7 @@ namespace Garrodor.Server
             if (Is(fn, "GETDATE") && args.Count == 1 && args[0].Count == 0)
                 return Quote(DateTime.Now.ToString(DateFormat, CultureInfo.InvariantCulture));
             if (Is(fn, "CONVERT") && args.Count >= 2 && args[0].Count == 1 && Is(args[0][0], "DATETIME")
-                && args[1].Count == 1 && args[1][0].Kind == K.Str)
+                && args[1].Count == 1 && args[1][0].Kind == NodeKind.Str)
             {
                 string text = Unquote(args[1][0].Text);
                 return Quote(TryParseDate(text, out DateTime d) ? d.ToString(DateFormat, CultureInfo.InvariantCulture) : text);
