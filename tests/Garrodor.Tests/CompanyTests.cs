@@ -104,10 +104,10 @@ namespace Garrodor.Tests
                 using (ui = Ui.Answer(f =>
                     {
                         // The file dialog's own name box and Open button.
-                        const BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
-                        object fd = f.GetType().GetField("owner", own).GetValue(f);
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(fd)).Text = mdb;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", own).GetValue(fd)).PerformClick();
+                        const BindingFlags nonPublicInstance = BindingFlags.NonPublic | BindingFlags.Instance;
+                        object fd = f.GetType().GetField("owner", nonPublicInstance).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", nonPublicInstance).GetValue(fd)).Text = mdb;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", nonPublicInstance).GetValue(fd)).PerformClick();
                     }, Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK)))
                     Screen.Get<SimpleButton>(dlg, "cmdDoImport").PerformClick();
                 Assert.Equal(mdb, Program.m_RegKey.GetValue("Import"));

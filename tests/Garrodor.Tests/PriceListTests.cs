@@ -22,8 +22,6 @@ namespace Garrodor.Tests
             foreach (Form f in Program.lst_openedForms.ToList()) f.Close();
         }
 
-        static T F<T>(object o, string name) { return Screen.Get<T>(o, name); }
-
         static void Click(object o, string name) { Screen.Click(o, name); }
 
         static string Unique(string s) { return s + " " + Guid.NewGuid().ToString("N").Substring(0, 6); }
@@ -62,7 +60,7 @@ namespace Garrodor.Tests
 
         static void ChooseClient(Form f, string client)
         {
-            ComboBoxEdit cb = F<ComboBoxEdit>(f, "txtFind");
+            ComboBoxEdit cb = Screen.Get<ComboBoxEdit>(f, "txtFind");
             cb.SelectedIndex = cb.Properties.Items.IndexOf(client);
         }
 
@@ -77,17 +75,17 @@ namespace Garrodor.Tests
             Price(a, "חיפה", "אילת", 3000m);
             Price(b, "עכו", "תל אביב", 800m);
             frmMehiron frm = Open<frmMehiron>("מחירון");
-            GridView g = F<GridView>(frm, "gridView1");
+            GridView g = Screen.Get<GridView>(frm, "gridView1");
             Assert.Equal("מחירון", frm.Text);
             Assert.Contains(b, Column(g, "MehClientName"));
             // The client editor offers the price list's clients and the customers.
-            string[] editor = F<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(frm, "cbLakohot").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+            string[] editor = Screen.Get<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(frm, "cbLakohot").Items.Cast<object>().Select(o => o.ToString()).ToArray();
             Assert.Contains(a, editor);
             Assert.Contains(lak, editor);
 
             ChooseClient(frm, a);
             Assert.Equal(new[] { a, a }, Column(g, "MehClientName"));
-            F<TextEdit>(frm, "txtFindToPlace").Text = "אילת";
+            Screen.Get<TextEdit>(frm, "txtFindToPlace").Text = "אילת";
             Assert.Equal(new[] { "3000" }, Column(g, "MehPrice"));
         }
 
@@ -97,13 +95,13 @@ namespace Garrodor.Tests
             string a = Unique("לקוח עריכה");
             TableMehiron m = Price(a, "חיפה", "נצרת", 500m);
             frmMehiron frm = Open<frmMehiron>("מחירון");
-            GridView g = F<GridView>(frm, "gridView1");
+            GridView g = Screen.Get<GridView>(frm, "gridView1");
             Assert.False(g.OptionsBehavior.Editable);
             Click(frm, "mnuLock");
             Assert.True(g.OptionsBehavior.Editable);
             Edit(g, Array.IndexOf(Column(g, "PrimKey"), m.PrimKey.ToString()), "MehPrice", 650m);
             Click(frm, "cmdUpdate");
-            Assert.StartsWith("עדכנו", F<ToolStripTextBox>(frm, "txtCounter").Text);
+            Assert.StartsWith("עדכנו", Screen.Get<ToolStripTextBox>(frm, "txtCounter").Text);
             Assert.Equal(650m, Prices(a)[0].MehPrice);
         }
 
@@ -115,7 +113,7 @@ namespace Garrodor.Tests
             Price(a, "חיפה", "טבריה", 200m);
             TableMehiron orig = Price(a, "חיפה", "אילת", 300m);
             frmMehiron frm = Open<frmMehiron>("מחירון");
-            GridView g = F<GridView>(frm, "gridView1");
+            GridView g = Screen.Get<GridView>(frm, "gridView1");
             Click(frm, "mnuLock");
 
             // A row copied under a client filter sits beside its original once the filter is cleared.
@@ -123,7 +121,7 @@ namespace Garrodor.Tests
             g.FocusedRowHandle = Array.IndexOf(Column(g, "PrimKey"), orig.PrimKey.ToString());
             Click(frm, "mnuCopyRow");
             Assert.Equal(3, Prices(a).Length);
-            F<ComboBoxEdit>(frm, "txtFind").SelectedIndex = -1;
+            Screen.Get<ComboBoxEdit>(frm, "txtFind").SelectedIndex = -1;
             string[] keys = Column(g, "PrimKey");
             int copy = Array.IndexOf(keys, Prices(a)[2].PrimKey.ToString());
             Assert.Equal(orig.PrimKey.ToString(), keys[copy + 1]);
@@ -180,7 +178,7 @@ namespace Garrodor.Tests
                 Click(frm, "mnuOptions_Grid");
                 Assert.Empty(ui.Unexpected);
             }
-            Assert.Same(F<GridView>(frm, "gridView1"), shown.gridView);
+            Assert.Same(Screen.Get<GridView>(frm, "gridView1"), shown.gridView);
         }
 
         [Fact]
@@ -198,7 +196,7 @@ namespace Garrodor.Tests
                 DialogResult res;
                 using (Ui.Answer(f =>
                 {
-                    GridView g = F<GridView>(f, "gridView1");
+                    GridView g = Screen.Get<GridView>(f, "gridView1");
                     g.FocusedRowHandle = Array.IndexOf(Column(g, "PrimKey"), chosen.PrimKey.ToString());
                     ((frmMehiron)f).cmdExit.PerformClick();
                 }))
@@ -225,7 +223,7 @@ namespace Garrodor.Tests
             Program.VSaveObject(new TableBuca { BuMainKey = trip.PrimKey, BuCablan = "קבלן", BuPrice = 1m });
 
             frmMehiron frm = Open<frmMehiron>("מחירון");
-            GridView g = F<GridView>(frm, "gridView1");
+            GridView g = Screen.Get<GridView>(frm, "gridView1");
             Click(frm, "mnuLock");
             ChooseClient(frm, a);
             Edit(g, 0, "MehChecker", true);
@@ -257,7 +255,7 @@ namespace Garrodor.Tests
         {
             frmMehiron frm = Open<frmMehiron>("מחירון");
             Click(frm, "mnuLock");
-            F<TextEdit>(frm, "txtFindToPlace").Text = "אין יעד כזה";
+            Screen.Get<TextEdit>(frm, "txtFindToPlace").Text = "אין יעד כזה";
             using (Ui ui = Ui.Answer(Ui.Reply(DialogResult.OK)))
             {
                 Click(frm, "cmdUpdateSD");
@@ -273,12 +271,12 @@ namespace Garrodor.Tests
             Program.User.usr_level = (int)enLevel.sadran;
             frmMehiron meh = Open<frmMehiron>("מחירון");
             frmAtzaatMehir atz = Open<frmAtzaatMehir>("הצעות מחיר");
-            foreach (var c in new[] { F<DevExpress.XtraGrid.Columns.GridColumn>(meh, "gridColumn_MehPrice"), F<DevExpress.XtraGrid.Columns.GridColumn>(atz, "gridColumn_Mehir") })
+            foreach (var c in new[] { Screen.Get<DevExpress.XtraGrid.Columns.GridColumn>(meh, "gridColumn_MehPrice"), Screen.Get<DevExpress.XtraGrid.Columns.GridColumn>(atz, "gridColumn_Mehir") })
             {
                 Assert.False(c.Visible);
                 Assert.Equal("", c.FieldName);
             }
-            Assert.False(F<ToolStripMenuItem>(atz, "mnuLock").Enabled);
+            Assert.False(Screen.Get<ToolStripMenuItem>(atz, "mnuLock").Enabled);
         }
 
         // ---------------------------------------------------------------- the price quotes
@@ -299,7 +297,7 @@ namespace Garrodor.Tests
 
         static int QuoteCount() { return (int)Program.VGetDBSValue("SELECT COUNT(*) FROM tblAtcaotMehir WHERE OrgKey=" + Program.OrgKey, 0); }
 
-        static string RecNumber(Form f) { return F<LabelControl>(f, "fld_RecNumber").Text; }
+        static string RecNumber(Form f) { return Screen.Get<LabelControl>(f, "fld_RecNumber").Text; }
 
         [Fact]
         public void Quotes_BrowseFirstPreviousNextLast()
@@ -312,12 +310,12 @@ namespace Garrodor.Tests
             Assert.Equal("הצעה מס' 1 סה''כ " + n, RecNumber(frm));
             Click(frm, "cmdLast");
             Assert.Equal("הצעה מס' " + n + " סה''כ " + n, RecNumber(frm));
-            Assert.Equal(b, F<TextEdit>(frm, "fld_Lecavod").Text);
-            Assert.Equal(new[] { "Line-B" }, Column(F<GridView>(frm, "gridView1"), "Comments"));
+            Assert.Equal(b, Screen.Get<TextEdit>(frm, "fld_Lecavod").Text);
+            Assert.Equal(new[] { "Line-B" }, Column(Screen.Get<GridView>(frm, "gridView1"), "Comments"));
             Click(frm, "cmdPrev");
-            Assert.Equal(a, F<TextEdit>(frm, "fld_Lecavod").Text);
+            Assert.Equal(a, Screen.Get<TextEdit>(frm, "fld_Lecavod").Text);
             Click(frm, "cmdNext");
-            Assert.Equal(b, F<TextEdit>(frm, "fld_Lecavod").Text);
+            Assert.Equal(b, Screen.Get<TextEdit>(frm, "fld_Lecavod").Text);
             Click(frm, "cmdFirst");
             Assert.Equal("הצעה מס' 1 סה''כ " + n, RecNumber(frm));
         }
@@ -332,20 +330,20 @@ namespace Garrodor.Tests
             int before = QuoteCount();
             Click(frm, "cmdAddAtzaa");
             Assert.Equal(before + 1, QuoteCount());
-            Assert.Equal(0, F<GridView>(frm, "gridView1").RowCount);
-            int key = int.Parse(F<LabelControl>(frm, "fld_MsAtzaa").Text);
+            Assert.Equal(0, Screen.Get<GridView>(frm, "gridView1").RowCount);
+            int key = int.Parse(Screen.Get<LabelControl>(frm, "fld_MsAtzaa").Text);
 
             string a = Unique("לכבוד");
-            F<TextEdit>(frm, "fld_Lecavod").Text = a;
+            Screen.Get<TextEdit>(frm, "fld_Lecavod").Text = a;
             Click(frm, "cmdEndEditAtzaa");
             tblAtcaotMehir q = Program.VGetItem<tblAtcaotMehir>("SELECT * FROM tblAtcaotMehir WHERE PrimKey=" + key);
             Assert.Equal(a, q.Lecavod);
             Assert.True(q.bColelMaam);
 
             Click(frm, "cmdLast");
-            F<TextEdit>(frm, "fld_Lecavod").Text = "לא נשמר";
+            Screen.Get<TextEdit>(frm, "fld_Lecavod").Text = "לא נשמר";
             Click(frm, "cmdCancelEditAtzaa");
-            Assert.NotEqual("לא נשמר", F<TextEdit>(frm, "fld_Lecavod").Text);
+            Assert.NotEqual("לא נשמר", Screen.Get<TextEdit>(frm, "fld_Lecavod").Text);
             Assert.Equal(a, Program.VGetItem<tblAtcaotMehir>("SELECT * FROM tblAtcaotMehir WHERE PrimKey=" + key).Lecavod);
         }
 
@@ -359,7 +357,7 @@ namespace Garrodor.Tests
             Click(frm, "mnuLock");
             Click(frm, "cmdLast");
             Click(frm, "cmdPrev");
-            Assert.Equal(gone.Lecavod, F<TextEdit>(frm, "fld_Lecavod").Text);
+            Assert.Equal(gone.Lecavod, Screen.Get<TextEdit>(frm, "fld_Lecavod").Text);
             using (Ui.Answer(Ui.Reply(DialogResult.Yes))) Click(frm, "cmdRemoveAtzaa");
             Assert.Null(Program.VGetItem<tblAtcaotMehir>("SELECT * FROM tblAtcaotMehir WHERE PrimKey=" + gone.PrimKey));
 
@@ -375,7 +373,7 @@ namespace Garrodor.Tests
         {
             tblAtcaotMehir q = Quote(Unique("לכבוד"), "Line-Keep", "Line-Drop");
             frmAtzaatMehir frm = Open<frmAtzaatMehir>("הצעות מחיר");
-            GridView g = F<GridView>(frm, "gridView1");
+            GridView g = Screen.Get<GridView>(frm, "gridView1");
             Click(frm, "mnuLock");
             Click(frm, "cmdLast");
             Click(frm, "cmdAddNew");

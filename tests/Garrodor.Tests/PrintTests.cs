@@ -16,11 +16,6 @@ namespace Garrodor.Tests
     {
         public PrintTests() { TestServer.Ensure(); }
 
-        static T Field<T>(object o, string psName)
-        {
-            return (T)o.GetType().GetField(psName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
         /// <summary>Saves a contractor, then opens the contractors' list as frmMain's button does.</summary>
         static frmCablanim OpenWith(string psName, string psPhone)
         {
@@ -60,7 +55,7 @@ namespace Garrodor.Tests
                     f.DialogResult = DialogResult.Cancel;
                 }))
                 {
-                    Field<ToolStripMenuItem>(frm, "mnuPrintPreview").PerformClick();
+                    Screen.Get<ToolStripMenuItem>(frm, "mnuPrintPreview").PerformClick();
                     Assert.Empty(ui.Unexpected);
                 }
             }
@@ -79,7 +74,7 @@ namespace Garrodor.Tests
             {
                 using (Ui ui = Ui.Answer(Ui.Then<dlg_PrintMail>(d => d.cbMails.Text = "office@example.com"), Ui.Reply(DialogResult.OK)))
                 {
-                    Field<ToolStripMenuItem>(frm, "mnuPrintSendMail").PerformClick();
+                    Screen.Get<ToolStripMenuItem>(frm, "mnuPrintSendMail").PerformClick();
                     Assert.Contains("נשלח בהצלחה", ui.Texts.Last());
                 }
             }

@@ -180,7 +180,7 @@ namespace Garrodor.Tests
             var f = Open(day, true);
             try
             {
-                using (var ui = Ui.Answer(Ui.Then<frmMehiron>(p => Focus(Screen.Get<GridView>(p, "gridView1"), "PrimKey", m.PrimKey))))
+                using (Ui.Answer(Ui.Then<frmMehiron>(p => Focus(Screen.Get<GridView>(p, "gridView1"), "PrimKey", m.PrimKey))))
                     Click(Screen.Get<LabelControl>(f, "cmdFromMehiron"));
             }
             finally { f.Close(); }
@@ -302,7 +302,7 @@ namespace Garrodor.Tests
             try
             {
                 Focus(Trips(f), "SDOrganization", "נמחק");
-                using (var ui = Ui.Answer(Ui.Reply(DialogResult.Yes)))
+                using (Ui.Answer(Ui.Reply(DialogResult.Yes)))
                     Screen.Get<SimpleButton>(f, "cmdDeleteTrip").PerformClick();
             }
             finally { f.Close(); }
@@ -330,7 +330,7 @@ namespace Garrodor.Tests
                 Choose(f, "gridColumn2_BuDriver", "נהג חדש");
                 Screen.Get<SimpleButton>(f, "cmdUpdateTrips").PerformClick();
                 Focus(Assignments(f), "PrimKeyBuca", old.PrimKeyBuca);
-                using (var ui = Ui.Answer(Ui.Reply(DialogResult.Yes)))
+                using (Ui.Answer(Ui.Reply(DialogResult.Yes)))
                     Screen.Get<SimpleButton>(f, "cmdDeleteBuca").PerformClick();
             }
             finally { f.Close(); }
@@ -439,12 +439,12 @@ namespace Garrodor.Tests
             var f = Open(from, true);
             try
             {
-                using (var ui = Ui.Answer(Ui.Then(period)))
+                using (Ui.Answer(Ui.Then(period)))
                     Screen.Get<ToolStripMenuItem>(f, "mnuImportConstToPeriod").PerformClick();
                 Assert.Equal("14 / 14", Screen.Get<ToolStripTextBox>(f, "txtCounter").Text);
                 Assert.Equal(new[] { "לתקופה" }, Stored(from.AddDays(8)).Select(x => x.SDOrganization));
                 Assert.Equal(2, Enumerable.Range(0, 14).Sum(i => Stored(from.AddDays(i)).Count));
-                using (var ui = Ui.Answer(Ui.Then(period), Ui.Reply(DialogResult.Yes)))
+                using (Ui.Answer(Ui.Then(period), Ui.Reply(DialogResult.Yes)))
                     Screen.Get<ToolStripMenuItem>(f, "mnuDeleteAllPeriod").PerformClick();
             }
             finally { f.Close(); }
@@ -461,7 +461,7 @@ namespace Garrodor.Tests
             var f = Open(day, true);
             try
             {
-                using (var ui = Ui.Answer(Ui.Reply(DialogResult.Yes)))
+                using (Ui.Answer(Ui.Reply(DialogResult.Yes)))
                     Screen.Get<ToolStripMenuItem>(f, "mnuDeleteAllTrips").PerformClick();
                 Assert.Equal(0, Trips(f).DataRowCount);
             }
@@ -483,7 +483,7 @@ namespace Garrodor.Tests
             var f = Open(day);
             try
             {
-                using (var ui = Ui.Answer(Ui.Then<dlgPrintPreview>(p => { rows = p.DataSource; prm = p.Parameters; })))
+                using (Ui.Answer(Ui.Then<dlgPrintPreview>(p => { rows = p.DataSource; prm = p.Parameters; })))
                     Screen.Get<ToolStripMenuItem>(f, "mnuPrint").PerformClick();
             }
             finally { f.Close(); }
@@ -500,7 +500,7 @@ namespace Garrodor.Tests
             var f = Open(new DateTime(2032, 10, 9));
             try
             {
-                using (var ui = Ui.Answer(Ui.Then<dlgGridOptions>(d => seen.Add(d.gridView), DialogResult.Cancel), Ui.Then<dlgGridOptions>(d => seen.Add(d.gridView), DialogResult.Cancel)))
+                using (Ui.Answer(Ui.Then<dlgGridOptions>(d => seen.Add(d.gridView), DialogResult.Cancel), Ui.Then<dlgGridOptions>(d => seen.Add(d.gridView), DialogResult.Cancel)))
                 {
                     Screen.Get<ToolStripMenuItem>(f, "mnuOptions_Grid").PerformClick();
                     Screen.Get<ToolStripMenuItem>(f, "mnuOptions_Grid2").PerformClick();

@@ -26,8 +26,6 @@ namespace Garrodor.Tests
             foreach (Form f in Program.lst_openedForms.ToList()) f.Close();
         }
 
-        static T F<T>(object o, string name) { return Screen.Get<T>(o, name); }
-
         static void Click(object o, string name) { Screen.Click(o, name); }
 
         static string Unique(string s) { return s + " " + Guid.NewGuid().ToString("N").Substring(0, 6); }
@@ -51,13 +49,13 @@ namespace Garrodor.Tests
 
         static void Period(Form f, DateTime from, DateTime to)
         {
-            F<DateEdit>(f, "dtSDDate1").DateTime = from;
-            F<DateEdit>(f, "dtSDDate2").DateTime = to;
+            Screen.Get<DateEdit>(f, "dtSDDate1").DateTime = from;
+            Screen.Get<DateEdit>(f, "dtSDDate2").DateTime = to;
         }
 
         static string[] Items(Form f, string combo)
         {
-            return F<ComboBoxEdit>(f, combo).Properties.Items.Cast<object>().Select(o => o.ToString()).ToArray();
+            return Screen.Get<ComboBoxEdit>(f, combo).Properties.Items.Cast<object>().Select(o => o.ToString()).ToArray();
         }
 
         static string[] Column(GridView g, string field)
@@ -80,17 +78,17 @@ namespace Garrodor.Tests
             Invoice(lak, 9104, "A1", d.AddHours(12), 777, cancelled: true);
 
             frmLakohot customers = Open<frmLakohot>();
-            GridView lg = F<GridView>(customers, "gridView1");
+            GridView lg = Screen.Get<GridView>(customers, "gridView1");
             lg.FocusedRowHandle = Array.IndexOf(Column(lg, "LakName"), lak);
             Click(customers, "mnuCartisLakoah");
             frmCartisLakoah frm = (frmCartisLakoah)Program.lst_openedForms.Single(f => f is frmCartisLakoah);
             Assert.Equal(lak, frm.cbLakoah.Text);
 
             Click(frm, "cmdRefreshTrips");
-            GridView g = F<GridView>(frm, "gridView1");
+            GridView g = Screen.Get<GridView>(frm, "gridView1");
             Assert.Equal(new[] { "9101", "9201", "9102" }, Column(g, "Asmahta"));
             Assert.Equal(new[] { -590m, -390m, -508m }, Enumerable.Range(0, 3).Select(i => (decimal)g.GetRowCellValue(i, "Shum")));
-            Assert.Equal(-508m, F<GridColumn>(frm, "gridColumn_Itra").SummaryItem.SummaryValue);
+            Assert.Equal(-508m, Screen.Get<GridColumn>(frm, "gridColumn_Itra").SummaryItem.SummaryValue);
         }
 
         [Fact]
@@ -143,10 +141,10 @@ namespace Garrodor.Tests
             Click(frm, "cmdRefreshTrips");
             foreach (string c in new[] { "gridColumn_Hova", "gridColumn_Itra" })
             {
-                Assert.False(F<GridColumn>(frm, c).Visible);
-                Assert.Equal("", F<GridColumn>(frm, c).FieldName);
+                Assert.False(Screen.Get<GridColumn>(frm, c).Visible);
+                Assert.Equal("", Screen.Get<GridColumn>(frm, c).FieldName);
             }
-            Assert.Equal(new[] { "9131" }, Column(F<GridView>(frm, "gridView1"), "Asmahta"));
+            Assert.Equal(new[] { "9131" }, Column(Screen.Get<GridView>(frm, "gridView1"), "Asmahta"));
         }
 
         // ---------------------------------------------------------------- the invoice and receipt summary
@@ -172,15 +170,15 @@ namespace Garrodor.Tests
             Click(Open<frmHeshbonit>(), "mnuHeshRicuz");
             frmRicuzHeshboniot frm = (frmRicuzHeshboniot)Program.lst_openedForms.Single(f => f is frmRicuzHeshboniot);
             Period(frm, m, m.VSetToEndOfMonth());
-            VExt.VFindIndexOfText(F<ComboBoxEdit>(frm, "cbLakoah"), a);
+            VExt.VFindIndexOfText(Screen.Get<ComboBoxEdit>(frm, "cbLakoah"), a);
             Click(frm, "cmdRefreshTrips");
 
-            Assert.Equal(new[] { "8102", "8101" }, Column(F<GridView>(frm, "gridView1"), "MsHeshbonit"));
-            Assert.Equal(new[] { "8201" }, Column(F<GridView>(frm, "gridView2"), "MsCabala"));
-            Assert.Equal(300m, F<GridColumn>(frm, "gridColumn_Total").SummaryItem.SummaryValue);
-            Assert.Equal(54m, F<GridColumn>(frm, "gridColumn_SumMyM").SummaryItem.SummaryValue);
-            Assert.Equal(354m, F<GridColumn>(frm, "gridColumn_TotalDue").SummaryItem.SummaryValue);
-            Assert.Equal(118m, F<GridColumn>(frm, "gridColumn2_SumTashlumim").SummaryItem.SummaryValue);
+            Assert.Equal(new[] { "8102", "8101" }, Column(Screen.Get<GridView>(frm, "gridView1"), "MsHeshbonit"));
+            Assert.Equal(new[] { "8201" }, Column(Screen.Get<GridView>(frm, "gridView2"), "MsCabala"));
+            Assert.Equal(300m, Screen.Get<GridColumn>(frm, "gridColumn_Total").SummaryItem.SummaryValue);
+            Assert.Equal(54m, Screen.Get<GridColumn>(frm, "gridColumn_SumMyM").SummaryItem.SummaryValue);
+            Assert.Equal(354m, Screen.Get<GridColumn>(frm, "gridColumn_TotalDue").SummaryItem.SummaryValue);
+            Assert.Equal(118m, Screen.Get<GridColumn>(frm, "gridColumn2_SumTashlumim").SummaryItem.SummaryValue);
         }
 
         [Fact]
@@ -194,11 +192,11 @@ namespace Garrodor.Tests
             frmRicuzHeshboniot frm = OpenSummary(m.AddMonths(-1));
             Assert.Empty(Items(frm, "cbSDOrder"));
             frm.GetType().GetMethod("cmdNext_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { frm, null });
-            Assert.Equal(m.AddMonths(1).AddSeconds(-1), F<DateEdit>(frm, "dtSDDate2").DateTime);
+            Assert.Equal(m.AddMonths(1).AddSeconds(-1), Screen.Get<DateEdit>(frm, "dtSDDate2").DateTime);
             Assert.Equal(new[] { "INV-4", "REC-4" }, Items(frm, "cbSDOrder"));
             Assert.Equal(new[] { a, b }.OrderBy(s => s), Items(frm, "cbLakoah").OrderBy(s => s));
 
-            F<ComboBoxEdit>(frm, "cbSDOrder").Text = "REC-4";
+            Screen.Get<ComboBoxEdit>(frm, "cbSDOrder").Text = "REC-4";
             Assert.Equal(new[] { b }, Items(frm, "cbLakoah"));
         }
 
@@ -214,10 +212,10 @@ namespace Garrodor.Tests
 
             using (Ui ui = Ui.Answer(Ui.Then<dlgGridOptions>(d =>
             {
-                ComboBoxEdit col = F<ComboBoxEdit>(d, "fldColName");
+                ComboBoxEdit col = Screen.Get<ComboBoxEdit>(d, "fldColName");
                 col.SelectedIndex = Enumerable.Range(0, col.Properties.Items.Count).First(i => col.Properties.Items[i].ToString() == "מע''מ");
-                F<CheckEdit>(d, "fldHideColumn").Checked = false;
-                F<SimpleButton>(d, "cmdOK").PerformClick();
+                Screen.Get<CheckEdit>(d, "fldHideColumn").Checked = false;
+                Screen.Get<SimpleButton>(d, "cmdOK").PerformClick();
             })))
             {
                 Click(frm, "mnuOptions_Grid1");
@@ -225,10 +223,10 @@ namespace Garrodor.Tests
             }
             foreach (string c in new[] { "gridColumn_Total", "gridColumn_SumMyM", "gridColumn_TotalDue", "gridColumn2_SumTashlumim" })
             {
-                Assert.False(F<GridColumn>(frm, c).Visible, c);
-                Assert.Equal("", F<GridColumn>(frm, c).FieldName);
+                Assert.False(Screen.Get<GridColumn>(frm, c).Visible, c);
+                Assert.Equal("", Screen.Get<GridColumn>(frm, c).FieldName);
             }
-            Assert.Equal(new[] { "8121" }, Column(F<GridView>(frm, "gridView1"), "MsHeshbonit"));
+            Assert.Equal(new[] { "8121" }, Column(Screen.Get<GridView>(frm, "gridView1"), "MsHeshbonit"));
         }
 
         [Fact]
@@ -243,7 +241,7 @@ namespace Garrodor.Tests
 
             foreach (int grid in new[] { 0, 1 })
             {
-                F<RadioGroup>(frm, "rgPrint").SelectedIndex = grid;
+                Screen.Get<RadioGroup>(frm, "rgPrint").SelectedIndex = grid;
                 dlgPrintPreview shown = null;
                 using (Ui ui = Ui.Answer(Ui.Then<dlgPrintPreview>(d => shown = d)))
                 {
@@ -271,9 +269,9 @@ namespace Garrodor.Tests
 
             using (Ui ui = Ui.Answer(f =>
             {
-                ComboBoxEdit names = F<ComboBoxEdit>(f, "cbNames");
+                ComboBoxEdit names = Screen.Get<ComboBoxEdit>(f, "cbNames");
                 names.SelectedIndex = names.Properties.Items.IndexOf(a);
-                F<SimpleButton>(f, "cmdOK").PerformClick();
+                Screen.Get<SimpleButton>(f, "cmdOK").PerformClick();
             }, Ui.Reply(DialogResult.OK)))
             {
                 Click(frm, "mnuPrintSendMail");
@@ -301,13 +299,13 @@ namespace Garrodor.Tests
 
             using (Ui ui = Ui.Answer())
             {
-                frm.GetType().GetMethod("gridView1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { F<GridView>(frm, "gridView1"), EventArgs.Empty });
+                frm.GetType().GetMethod("gridView1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { Screen.Get<GridView>(frm, "gridView1"), EventArgs.Empty });
                 Application.DoEvents();
                 Assert.Empty(ui.Unexpected);
             }
             frmSidurAvoda sched = (frmSidurAvoda)Program.lst_openedForms.Single(f => f is frmSidurAvoda);
             Assert.Equal(d, sched.dtSDDate.DateTime.Date);
-            GridView g = F<GridView>(sched, "gridView_SD");
+            GridView g = Screen.Get<GridView>(sched, "gridView_SD");
             Assert.Equal(new object[] { trip.PrimKey, bare.PrimKey }, Enumerable.Range(0, g.RowCount).Select(i => g.GetRowCellValue(i, "PrimKey")));
         }
     }

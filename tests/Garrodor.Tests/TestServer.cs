@@ -19,7 +19,7 @@ namespace Garrodor.Tests
     /// </summary>
     public static class TestServer
     {
-        public const string SeededGuid = "6f1c2a9e-3b7d-4e58-9a21-0c4d8e5f7b13";
+        public const string SeededGuid = Garrodor.Server.Program.SeedUserGuid;
         public static string Root { get; private set; }
         public static string Work { get; private set; }
         public static string Address { get; private set; }
