@@ -42,8 +42,8 @@ namespace Garrodor
         /// </summary>
         public string PathToReport { get { return Report.ReportPath; } set { Report.ReportPath = value; } }
 
-        System.Data.DataTable m_DtataSource = null;
-        public System.Data.DataTable DataSource { get { return m_DtataSource; } set { m_DtataSource = value; } }
+        System.Data.DataTable m_DataSource = null;
+        public System.Data.DataTable DataSource { get { return m_DataSource; } set { m_DataSource = value; } }
 
         private System.Collections.Specialized.NameValueCollection m_Parameters = null;
         public System.Collections.Specialized.NameValueCollection Parameters { get { return m_Parameters; } set { m_Parameters = value; } }
@@ -333,16 +333,16 @@ namespace Garrodor
             PrintDocument doc = new PrintDocument();
             
             doc.PrinterSettings = dlg.PrinterSettings;
-            doc.PrintPage += new PrintPageEventHandler(OnPrintPageToFile);
+            doc.PrintPage += new PrintPageEventHandler(OnPrintImagePage);
             doc.Print();
         }
-        private void OnPrintPageToFile(object o, PrintPageEventArgs e)
+        private void OnPrintImagePage(object o, PrintPageEventArgs e)
         {
             // The image file is loaded again for each page event and drawn stretched over the
             // whole page, so its aspect ratio is not kept.
             Image i = Image.FromFile(PathToSrcFile);
-            Rectangle distRect = new Rectangle(0, 0, e.PageBounds.Width, e.PageBounds.Height);
-            e.Graphics.DrawImage(i, distRect);
+            Rectangle destRect = new Rectangle(0, 0, e.PageBounds.Width, e.PageBounds.Height);
+            e.Graphics.DrawImage(i, destRect);
         }
 
         #endregion

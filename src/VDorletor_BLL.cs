@@ -218,15 +218,15 @@ namespace Garrodor
                 rtn.OrgKey = Program.OrgKey;
                 rtn.Action = "add_update";
 
-                // The ride row is saved before its details, because pk1.PrimKey is only the new
+                // The ride row is saved before its details, because sd.PrimKey is only the new
                 // key after the save. The details are then pointed at that key and not at the old
                 // PrimKey.
                 foreach (DataRow rec in dt.Rows)
                 {
-                    TableSD pk1 = new TableSD();
-                    VExt.VCopyDataRowFieldsTo(rec, pk1, false);
-                    pk1.OrgKey = Program.OrgKey;
-                    Program.VSaveObject<TableSD>(pk1, true);
+                    TableSD sd = new TableSD();
+                    VExt.VCopyDataRowFieldsTo(rec, sd, false);
+                    sd.OrgKey = Program.OrgKey;
+                    Program.VSaveObject<TableSD>(sd, true);
 
                     // current row
                     dv.RowFilter = "BuMainKey=" + rec["PrimKey"].ToString();
@@ -234,7 +234,7 @@ namespace Garrodor
                     {
                         TableBuca buca = new TableBuca();
                         VExt.VCopyDataRowFieldsTo(rec1.Row, buca, false);
-                        buca.BuMainKey = pk1.PrimKey;
+                        buca.BuMainKey = sd.PrimKey;
                         Program.VSaveObject<TableBuca>(buca, true);
                     }
 
@@ -403,10 +403,10 @@ namespace Garrodor
                     dvExceptions.RowFilter = "KeyToRehev=" + rec["PrimKey"].ToString();
                     foreach (DataRowView rec3 in dvExceptions)
                     {
-                        TableTipulim exceptoin = new TableTipulim();
-                        VExt.VCopyDataRowFieldsTo(rec3.Row, exceptoin, false);
-                        exceptoin.KeyToRehev = veh.PrimKey;
-                        Program.VSaveObject<TableTipulim>(exceptoin, true);
+                        TableTipulim tipul = new TableTipulim();
+                        VExt.VCopyDataRowFieldsTo(rec3.Row, tipul, false);
+                        tipul.KeyToRehev = veh.PrimKey;
+                        Program.VSaveObject<TableTipulim>(tipul, true);
                     }
 
                     VUpdateCounter(txtCounter, nCounter++, dt.Rows.Count);
@@ -781,9 +781,9 @@ namespace Garrodor
                 nCounter = 1;
                 foreach (DataRow rec in dt2_tableSherut.Rows)
                 {
-                    TableSherut takala = new TableSherut();
-                    VExt.VCopyDataRowFieldsTo(rec, takala, false);
-                    Program.VSaveObject<TableSherut>(takala, true);
+                    TableSherut sherut = new TableSherut();
+                    VExt.VCopyDataRowFieldsTo(rec, sherut, false);
+                    Program.VSaveObject<TableSherut>(sherut, true);
 
                     VUpdateCounter(txtCounter, nCounter++, dt2_tableSherut.Rows.Count);
                 }
@@ -791,19 +791,19 @@ namespace Garrodor
                 nCounter = 1;
                 foreach (DataRow rec in dt5_tableHeshCab.Rows)
                 {
-                    TableHeshCab takala = new TableHeshCab();
-                    VExt.VCopyDataRowFieldsTo(rec, takala, false);
+                    TableHeshCab heshCab = new TableHeshCab();
+                    VExt.VCopyDataRowFieldsTo(rec, heshCab, false);
 
                     VUpdateCounter(txtCounter, nCounter++, dt5_tableHeshCab.Rows.Count);
-                    Program.VSaveObject<TableHeshCab>(takala, true);
+                    Program.VSaveObject<TableHeshCab>(heshCab, true);
                 }
 
                 nCounter = 1;
                 foreach (DataRow rec in dt4_tableTashlumim.Rows)
                 {
-                    TableTashlumim takala = new TableTashlumim();
-                    VExt.VCopyDataRowFieldsTo(rec, takala, false);
-                    Program.VSaveObject<TableTashlumim>(takala, true);
+                    TableTashlumim tashlum = new TableTashlumim();
+                    VExt.VCopyDataRowFieldsTo(rec, tashlum, false);
+                    Program.VSaveObject<TableTashlumim>(tashlum, true);
 
                     VUpdateCounter(txtCounter, nCounter++, dt4_tableTashlumim.Rows.Count);
                 }

@@ -248,11 +248,11 @@ namespace Garrodor
                     return;
                 this.Cursor = Cursors.WaitCursor;
 
-                TableRehevUzman zz = new TableRehevUzman();
-                zz.OrgKey = OrgKey;
-                zz.RehevUsman = fldSugMehonit.Text.Trim();
-                Program.VSaveObject<TableRehevUzman>(zz, true);
-                fldSugeiMehoniot.Items.Insert(0, new ListItem(zz.RehevUsman, zz.PrimKey.ToString()));
+                TableRehevUzman rehevUzman = new TableRehevUzman();
+                rehevUzman.OrgKey = OrgKey;
+                rehevUzman.RehevUsman = fldSugMehonit.Text.Trim();
+                Program.VSaveObject<TableRehevUzman>(rehevUzman, true);
+                fldSugeiMehoniot.Items.Insert(0, new ListItem(rehevUzman.RehevUsman, rehevUzman.PrimKey.ToString()));
                 fldSugMehonit.Text = "";
             }
 			catch (Exception exc) { MessageBox.Show(exc.Message + "\r\n" + exc.StackTrace); }
@@ -310,8 +310,8 @@ namespace Garrodor
 				message.SubjectEncoding = Encoding.UTF8;
 				message.Subject = "שינוי סיסמה";
 				message.To.Add(x.usr_email);
-				string didi = VExt.VEmailSend(message);
-				if (didi != "") MessageBox.Show(didi, "שליחת מייל");
+				string sErr = VExt.VEmailSend(message);
+				if (sErr != "") MessageBox.Show(sErr, "שליחת מייל");
 				else MessageBox.Show("המייל עם סיסמה חדשה נשלח בהצלחה");
             }
             catch (Exception exc) { MessageBox.Show(exc.Message + "\r\n" + exc.StackTrace); }
@@ -346,8 +346,8 @@ namespace Garrodor
 				message.SubjectEncoding = Encoding.UTF8;
 				message.Subject = "משתמש חדש";
 				message.To.Add(usr.usr_email);
-				string didi = VExt.VEmailSend(message);
-				if (didi != "") MessageBox.Show(didi, "שליחת מייל");
+				string sErr = VExt.VEmailSend(message);
+				if (sErr != "") MessageBox.Show(sErr, "שליחת מייל");
 				else MessageBox.Show("המייל עם סיסמה חדשה נשלח בהצלחה");
             }
             catch (Exception exc) { MessageBox.Show(exc.Message + "\r\n" + exc.StackTrace); }

@@ -286,10 +286,10 @@ namespace Garrodor
             }
             else
             {
-                int nKeyTofrmDocsDialog = lstAtcaotMehir[CurIndex].PrimKey;
+                int nAtzaaKey = lstAtcaotMehir[CurIndex].PrimKey;
                 // Detail lines belong to a quote through KeyToAtcaotMehir, which equals the
                 // quote's PrimKey.
-                sql = "SELECT * FROM tblAtcaotMehirDetails WHERE KeyToAtcaotMehir=" + nKeyTofrmDocsDialog.ToString();
+                sql = "SELECT * FROM tblAtcaotMehirDetails WHERE KeyToAtcaotMehir=" + nAtzaaKey.ToString();
                 lstAtcaotMehirDetails = Program.VGetList<WCFGeneric.tblAtcaotMehirDetails>(sql);
             }
 

@@ -345,8 +345,8 @@ namespace Garrodor
             string s = "";
             if (l.Name == "lst1")
             {
-                int nCabKey = lstHeshboniot[l.SelectedIndex >= 0 ? l.SelectedIndex : nCurHeshIndex].PrimKey;
-                sql = "SELECT KeyToCabala FROM TableHeshCab WHERE KeyToHeshbonit=" + nCabKey;
+                int nHeshKey = lstHeshboniot[l.SelectedIndex >= 0 ? l.SelectedIndex : nCurHeshIndex].PrimKey;
+                sql = "SELECT KeyToCabala FROM TableHeshCab WHERE KeyToHeshbonit=" + nHeshKey;
                 var lst = Program.VGetList<int>(sql);
                 dlg.lst2.Tag = "NoProc";
                 dlg.lst2.Items.Clear();
@@ -441,12 +441,12 @@ namespace Garrodor
                 var lst = Program.VGetList<int>(sql);
                 dlg.lst1.Tag = "NoProc";
                 dlg.lst1.Items.Clear();
-                TableHeshboniot tc = null;
+                TableHeshboniot hesh = null;
                 for (int i = 0; i < lstHeshboniot.Count; i++)
                 {
-                    tc = lstHeshboniot[i];
-                    if (!lst.Contains(tc.PrimKey)) continue;
-                    s = " " + tc.MsHeshbonit.ToString() + " " + tc.Avur + " " + (tc.TotalDue == null ? "0" : tc.TotalDue.Value.ToString(VDorletor_BLL.VGetCurrencyFormat(Options_Global))) + " ש''ח ";
+                    hesh = lstHeshboniot[i];
+                    if (!lst.Contains(hesh.PrimKey)) continue;
+                    s = " " + hesh.MsHeshbonit.ToString() + " " + hesh.Avur + " " + (hesh.TotalDue == null ? "0" : hesh.TotalDue.Value.ToString(VDorletor_BLL.VGetCurrencyFormat(Options_Global))) + " ש''ח ";
                     // The value stored is the index into lstHeshboniot, which lst_CabClick uses
                     // directly as nCurHeshIndex.
                     dlg.lst1.Items.Add(new ListItem(s, i));
@@ -558,15 +558,15 @@ namespace Garrodor
                 var dlg = new dlgInputNum();
                 if (dlg.ShowDialog() != DialogResult.OK) return;
                 // Matches the number as typed; the first match wins.
-                var tc = lstHeshboniot.Where(o => o.MsHeshbonit.ToString().StartsWith("0" + dlg.txt.Text) || o.MsHeshbonit.ToString() == dlg.txt.Text).FirstOrDefault();
-                if (tc == null)
+                var hesh = lstHeshboniot.Where(o => o.MsHeshbonit.ToString().StartsWith("0" + dlg.txt.Text) || o.MsHeshbonit.ToString() == dlg.txt.Text).FirstOrDefault();
+                if (hesh == null)
                 {
                     MessageBox.Show("החשבונית לא נמצאת במערכת");
                     return;
                 }
                 // The index is set before the refresh, so the refresh shows the record that was
                 // found.
-                nCurHeshIndex = lstHeshboniot.IndexOf(tc);
+                nCurHeshIndex = lstHeshboniot.IndexOf(hesh);
                 cmdRefresh_Click(sender, e);
             }
             catch (Exception ex)

@@ -232,8 +232,8 @@ namespace Garrodor
                 // The key is read before the row is looked up. A focused row without a key throws
                 // here and is caught below.
                 int iPrimKey = (int)gridView1.GetFocusedRowCellValue(Garrodor.WCFGeneric.TableMehiron.PROPERTY_PrimKey);
-                Garrodor.WCFGeneric.TableMehiron lst = this.lstMehiron.View.Find(c => c.PrimKey == iPrimKey);
-                if (lst == null)
+                Garrodor.WCFGeneric.TableMehiron mehiron = this.lstMehiron.View.Find(c => c.PrimKey == iPrimKey);
+                if (mehiron == null)
                 {
                     MessageBox.Show("הפריט לא נמצא במערכת");
                     return;
@@ -242,7 +242,7 @@ namespace Garrodor
                 // The row is deleted in the database first, then removed from the list. If the
                 // delete throws, the grid still shows the row.
                 Program.VDeleteItem(Garrodor.WCFGeneric.TableMehiron.TABLE_NAME, iPrimKey.ToString(), Garrodor.WCFGeneric.TableMehiron.PROPERTY_PrimKey);
-                this.lstMehiron.Remove(lst);
+                this.lstMehiron.Remove(mehiron);
                 gridView1.RefreshData();
 
             }
@@ -261,11 +261,11 @@ namespace Garrodor
             {
                 this.Cursor = Cursors.WaitCursor;
 
-                Garrodor.WCFGeneric.TableMehiron lst = new Garrodor.WCFGeneric.TableMehiron();
+                Garrodor.WCFGeneric.TableMehiron newMehiron = new Garrodor.WCFGeneric.TableMehiron();
                 // The new row is only added to the list. It reaches the database when
                 // cmdUpdate_Click saves the list.
-                lst.OrgKey = this.OrgKey;
-                this.lstMehiron.Add(lst);
+                newMehiron.OrgKey = this.OrgKey;
+                this.lstMehiron.Add(newMehiron);
             }
             catch (Exception exc)
             {

@@ -69,11 +69,11 @@ namespace Garrodor
                 // The waiting time is read as "hours:minutes"; the hours part is the text before
                 // the colon and the minutes part the text after it, and a blank field or one with
                 // no colon throws here.
-                short AmtanaHouers = Int16.Parse(fld_txtZmanAmtana.Text.Trim().VHTML_ExtractFragment("", ":"));
+                short AmtanaHours = Int16.Parse(fld_txtZmanAmtana.Text.Trim().VHTML_ExtractFragment("", ":"));
                 short AmtanaMinutes = Int16.Parse(fld_txtZmanAmtana.Text.Trim().VHTML_ExtractFragment(":", ""));
                 // Waiting time is turned into decimal hours, so 1:30 becomes (60*1+30)/60 = 1.5
                 // hours before it is multiplied by the hourly waiting price.
-                decimal deAmtanaMinutes = (decimal)(60 * AmtanaHouers + AmtanaMinutes) / 60;
+                decimal deAmtanaMinutes = (decimal)(60 * AmtanaHours + AmtanaMinutes) / 60;
                 // Trip price is the base fare plus waiting hours times the waiting price plus
                 // kilometres times the price per km; for example 200 + 1.5*80 + 0.5*100 = 370.
                 decimal dePrice = deMehirBilvad + deAmtanaMinutes * deMehirAmtana + deMehirKm * deKiloMeters;

@@ -188,11 +188,11 @@ namespace Garrodor
                 fld_MehirBilvad.Value = (pSD == null) ? 0 : pSD.MehirBilvad.VParse(0);
                 fld_KiloMeters.Value = (pSD == null) ? 0 : ((decimal?)pSD.KiloMeters).VParse(0);
 
-                short _tmp = (pSD == null) ? ((short)0) : pSD.ZmanAmtana.VParse((short)0);
+                short zmanAmtana = (pSD == null) ? ((short)0) : pSD.ZmanAmtana.VParse((short)0);
                 // ZmanAmtana is stored as total minutes; split into hours and minutes for the time
                 // editor, e.g. 135 gives 2 hours 15 minutes.
-                short min = (short)(_tmp % 60);
-                short hr = (short)((_tmp - min) / 60);
+                short min = (short)(zmanAmtana % 60);
+                short hr = (short)((zmanAmtana - min) / 60);
                 fld_txtZmanAmtana.Time = fld_txtZmanAmtana.Time.VSetTimeTo(hr, min, 0);
 
                 fld_SDPrice.Value = (pSD == null) ? 0 : pSD.SDPrice.VParse(0);
@@ -235,9 +235,9 @@ namespace Garrodor
                 // The waiting-time text is read as "h:mm" and folded back into minutes, e.g.
                 // "1:30" gives 90. Text with no colon or no digits makes short.Parse throw, and
                 // VErrorShow then reports it.
-                short _tmp_h = short.Parse(fld_txtZmanAmtana.Text.Trim().VHTML_ExtractFragment("", ":"));
-                short _tmp_m = short.Parse(fld_txtZmanAmtana.Text.Trim().VHTML_ExtractFragment(":", ""));
-                pSD.ZmanAmtana = (short)(60 * _tmp_h + _tmp_m);
+                short hours = short.Parse(fld_txtZmanAmtana.Text.Trim().VHTML_ExtractFragment("", ":"));
+                short minutes = short.Parse(fld_txtZmanAmtana.Text.Trim().VHTML_ExtractFragment(":", ""));
+                pSD.ZmanAmtana = (short)(60 * hours + minutes);
 
                 pSD.SDPrice = fld_SDPrice.Value;
                 // The quantity comes from the editor this kind of user has (VSetControlsStatus),
@@ -339,14 +339,14 @@ namespace Garrodor
 
                 int rh = gridView_Buca.FocusedRowHandle;
                 int MyPrimKey = (int)gridView_Buca.GetFocusedRowCellValue("PrimKeyBuca");
-                WCFGeneric.TableBuca pSD = lstBuca.View.Find(delegate(WCFGeneric.TableBuca o) { return (o.PrimKeyBuca == MyPrimKey); });
-                if (pSD == null)
+                WCFGeneric.TableBuca pBuca = lstBuca.View.Find(delegate(WCFGeneric.TableBuca o) { return (o.PrimKeyBuca == MyPrimKey); });
+                if (pBuca == null)
                 {
                     MessageBox.Show("הפריט לא נמצא במערכת");
                     return;
                 }
 
-                lstBuca.Remove(pSD);
+                lstBuca.Remove(pBuca);
                 gridView_Buca.RefreshData();
                 // RefreshData comes first so the view count used for clamping already leaves out
                 // the removed row.
@@ -443,9 +443,9 @@ namespace Garrodor
             short _KmAssum = short.Parse(fld_KiloMeters.Text.Trim().Replace(",", ""));
 
             if (fld_txtZmanAmtana.Text.Trim() == "") fld_txtZmanAmtana.Text = "00:00";
-            short _tmp_h = short.Parse(fld_txtZmanAmtana.Text.VHTML_ExtractFragment("", ":"));
-            short _tmp_m = short.Parse(fld_txtZmanAmtana.Text.VHTML_ExtractFragment(":", ""));
-            short ZmanAmtana = (short)(60 * _tmp_h + _tmp_m);
+            short hours = short.Parse(fld_txtZmanAmtana.Text.VHTML_ExtractFragment("", ":"));
+            short minutes = short.Parse(fld_txtZmanAmtana.Text.VHTML_ExtractFragment(":", ""));
+            short ZmanAmtana = (short)(60 * hours + minutes);
 
             // ZmanAmtana / 60 is short division, so waiting time counts in whole hours only: 150
             // minutes gives 2, and anything under 60 minutes adds nothing to the price.
