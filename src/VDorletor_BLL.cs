@@ -102,12 +102,12 @@ namespace Garrodor
         {
             switch (user.usr_level)
             {
-                case 3: return "מנהל חברה";
-                case 4: return "רואה חשבון";
-                case 5: return "סדרן";
+                case (int)enLevel.boss: return "מנהל חברה";
+                case (int)enLevel.auditor: return "רואה חשבון";
+                case (int)enLevel.sadran: return "סדרן";
             }
 
-            // Any level other than 3, 4 or 5 shows as a guest, including a null level.
+            // Any level other than boss, auditor or sadran shows as a guest, including a null level.
             return "אורח";
         }
         #endregion VFill_ComboBoxCollection, VFunctions

@@ -29,7 +29,7 @@ namespace Garrodor
                     MessageBox.Show("האירגון לא נמצא במערכת" + "\r\n" + "org_key=" + Program.OrgKey);
                     // Returning here leaves every field empty, with the same rights applied as below;
                     // Cursor is still reset by the outer finally.
-                    bool admin = (Program.User.usr_level == 3); // מנהל מערכת
+                    bool admin = (Program.User.usr_level == (int)enLevel.boss); // מנהל מערכת
                     txtTitle.Enabled = txtSubTitle.Enabled = txtAddress.Enabled = txtEmails.Enabled = admin;
                     txtTelephones.Enabled = txtOsekMurshe.Enabled = txtTikMasAhnasa.Enabled = txtTikNicuim.Enabled = admin;
                     cmdUpdate.Enabled = admin;
@@ -40,9 +40,9 @@ namespace Garrodor
                     cmdDoImport.Enabled = cmdDoExport.Enabled = cmdDoClosePeriod.Enabled = admin;
                     return;
                 }
-                // Only usr_level 3 may edit the company details, save them, or run imports.
+                // Only the boss may edit the company details, save them, or run imports.
                 // Everyone else sees the data read-only.
-                bool enable = (Program.User.usr_level == 3); // מנהל מערכת
+                bool enable = (Program.User.usr_level == (int)enLevel.boss); // מנהל מערכת
                 txtTitle.Text = Program.Org.org_title.VToString();
                 txtTitle.Enabled = enable;
                 txtSubTitle.Text = Program.Org.org_subtitle.VToString();
@@ -62,14 +62,14 @@ namespace Garrodor
                 cmdUpdate.Enabled = enable;
 
                 // דגלים לטבלאות
-                enable = (Program.User.usr_level == 3); // מנהל מערכת
+                enable = (Program.User.usr_level == (int)enLevel.boss); // מנהל מערכת
                 chRehavim.Enabled = chAtcaotMehir.Enabled = chOptions.Enabled = enable;
                 chAzmanotKvuot.Enabled = chHeshbCabalot.Enabled = chCablanim.Enabled = enable;
                 chLakohot.Enabled = chMaslulim.Enabled = chMehiron.Enabled = enable;
                 chNehagim.Enabled = chSidurAvoda.Enabled = enable;
                 cmdDoImport.Enabled = cmdDoExport.Enabled = enable;
                 // cmdDoClosePeriod and cmdDoExport start disabled in the designer and are enabled
-                // only for level 3.
+                // only for the boss.
                 cmdDoClosePeriod.Enabled=enable;
             }
             catch (Exception ex)
