@@ -72,10 +72,10 @@ namespace Garrodor
             try
             {
                 dlgGridOptions.ShowDialog(this, gridView1, sender);
-                VDorletor_BLL.VSetFont(decMoney, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(dtTime, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(dtTokef, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(cbCarType, (Font)gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(decMoney, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(dtTime, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(dtTokef, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(cbCarType, gridView1.Appearance.Row.Font);
             }
             catch (Exception exc) { MessageBox.Show(exc.Message + "\r\n" + exc.StackTrace); }
             finally { VSetControlsStatus(); this.Cursor = Cursors.Default; }
@@ -313,10 +313,10 @@ namespace Garrodor
                 
                 // The in-cell editors take the grid row font so that editing text matches the
                 // displayed text. mnuOptions_Grid repeats this after the font may have changed.
-                VDorletor_BLL.VSetFont(decMoney, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(dtTime, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(dtTokef, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(cbCarType, (Font)gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(decMoney, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(dtTime, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(dtTokef, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(cbCarType, gridView1.Appearance.Row.Font);
                 // Loads the quotes and the first quote's lines. The price-column permission is
                 // applied afterwards in finally.
                 cmdRefresh_Click(sender, e);

@@ -84,8 +84,8 @@ namespace Garrodor
                 // The restored layout can change the row font, so the editor fonts are set only
                 // after it.
                 GridLayoutXML_Restore(gridView1, "");
-                VDorletor_BLL.VSetFont(cbRehevBuca, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(dtTokef, (Font)gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(cbRehevBuca, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(dtTokef, gridView1.Appearance.Row.Font);
 
                 cmdRefresh_Click(sender, e);
                 // Only boss and sadran levels can unlock editing; every edit control depends on
@@ -221,7 +221,7 @@ namespace Garrodor
                 // Scans grid rows for the new PrimKey because sorting can place the new row
                 // anywhere; if it is not found, focus stays where it was.
                 for (; nPos < lst.Count; ++nPos)
-                    if (((int?)gridView1.VGetValue(nPos, "PrimKey", -1)) == obj.PrimKey)
+                    if (gridView1.VGetValue(nPos, "PrimKey", -1) == obj.PrimKey)
                         break;
                 if (nPos < lst.Count)
                     gridView1.FocusedRowHandle = nPos;
@@ -466,8 +466,8 @@ namespace Garrodor
             try
             {
                 dlgGridOptions.ShowDialog(this, gridView1, sender);
-                VDorletor_BLL.VSetFont(cbRehevBuca, (Font)gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(dtTokef, (Font)gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(cbRehevBuca, gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(dtTokef, gridView1.Appearance.Row.Font);
             }
 
             catch (Exception exc)

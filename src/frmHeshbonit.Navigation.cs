@@ -255,11 +255,11 @@ namespace Garrodor
                 VDorletor_BLL.VSetValue(fld_txtHeshTotal, d_total);
                 // MyM is stored as a fraction; a missing or zero value falls back to the global
                 // rate.
-                double dMaam = r.MyM.VParse((double)Options_Global.MyM);
+                double dMaam = r.MyM.VParse(Options_Global.MyM);
                 if (dMaam == 0)
-                    dMaam = (double)Options_Global.MyM;
+                    dMaam = Options_Global.MyM;
                 // The spin field shows the rate as a percent: 0.17 becomes 17.
-                VDorletor_BLL.VSetValue(fld_spHeshMaam, (decimal)(double)(100 * dMaam));
+                VDorletor_BLL.VSetValue(fld_spHeshMaam, (decimal)(100 * dMaam));
                 decimal dEfresh = r.Efresh.VParse(0);
                 VDorletor_BLL.VSetValue(fld_txtHeshEfresh, dEfresh);
                 // The discount percent is relative to the line total and rounded to one decimal

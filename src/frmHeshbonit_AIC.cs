@@ -133,7 +133,7 @@ namespace Garrodor
 				Parameters.Add("MsHeshbonit", groupControlHesh.Text);
 				// Cancelled wins over original or copy; a null bMakor counts as original, so a
 				// document never printed prints as original.
-				if (VExt.VParse(hesh.Mevutal, false)) Parameters.Add("Makor", "מבוטלת"); else Parameters.Add("Makor", VExt.VParse((Boolean?)hesh.bMakor, true) ? "מקור" : "העתק");
+				if (VExt.VParse(hesh.Mevutal, false)) Parameters.Add("Makor", "מבוטלת"); else Parameters.Add("Makor", VExt.VParse(hesh.bMakor, true) ? "מקור" : "העתק");
 				Parameters.Add("TaarihTo", !hesh.Taarih.HasValue ? "" : hesh.Taarih.Value.ToString("dd/MM/yyyy"));
 				Parameters.Add("OsekMurshe", Program.Org.org_tik_mym);
 				Parameters.Add("SDOrganization", hesh.LakName);

@@ -130,12 +130,12 @@ namespace Garrodor
                 GridLayoutXML_Save(this.gridView1, "_Default");      // save default layout
                 this.GridLayoutXML_Restore(gridView1, "");
 
-                VDorletor_BLL.VSetFont(this.curEdit, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbCarType, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbToPlace, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbFromPlace, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbSugNosia, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbLakohot, (Font)this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.curEdit, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbCarType, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbToPlace, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbFromPlace, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbSugNosia, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbLakohot, this.gridView1.Appearance.Row.Font);
                 VSetControlsStatus();
 
                 // The list is built here, after the first VSetControlsStatus call, so nothing
@@ -387,12 +387,12 @@ namespace Garrodor
             {
                 dlgGridOptions.ShowDialog(this, this.gridView1, sender);
 
-                VDorletor_BLL.VSetFont(this.curEdit, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbCarType, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbToPlace, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbFromPlace, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbSugNosia, (Font)this.gridView1.Appearance.Row.Font);
-                VDorletor_BLL.VSetFont(this.cbLakohot, (Font)this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.curEdit, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbCarType, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbToPlace, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbFromPlace, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbSugNosia, this.gridView1.Appearance.Row.Font);
+                VDorletor_BLL.VSetFont(this.cbLakohot, this.gridView1.Appearance.Row.Font);
 
             }
             catch (Exception exc)
@@ -599,9 +599,9 @@ namespace Garrodor
                     if (!(bool)gridView1.GetRowCellValue(i, gridColumn_MehChecker))
                         continue;
                     Garrodor.MehironData m = new Garrodor.MehironData();
-                    m.MehPrice = (decimal?)(gridView1.GetRowCellValue(i, gridColumn_MehPrice) ?? null);
-                    m.MehDrivPrice = (decimal?)(gridView1.GetRowCellValue(i, gridColumn_MehDrivPrice) ?? null);
-                    m.MehCabPrice = (decimal?)(gridView1.GetRowCellValue(i, gridColumn_MehCabPrice) ?? null);
+                    m.MehPrice = (decimal?)gridView1.GetRowCellValue(i, gridColumn_MehPrice);
+                    m.MehDrivPrice = (decimal?)gridView1.GetRowCellValue(i, gridColumn_MehDrivPrice);
+                    m.MehCabPrice = (decimal?)gridView1.GetRowCellValue(i, gridColumn_MehCabPrice);
                     m.MehFromPlace = (string)gridView1.GetRowCellValue(i, gridColumn_MehFromPlace);
                     m.MehToPlace = (string)gridView1.GetRowCellValue(i, gridColumn_MehToPlace);
                     m.MehClientName = (string)gridView1.GetRowCellValue(i, gridColumn_MehClientName);

@@ -349,7 +349,7 @@ namespace Garrodor
         {
             try
             {
-                dlgGridOptions.ShowDialog((Form)this, this.gridView1, sender);
+                dlgGridOptions.ShowDialog(this, this.gridView1, sender);
             } // try
             catch (Exception ex)
             {
@@ -365,7 +365,7 @@ namespace Garrodor
         {
             try
             {
-                dlgGridOptions.ShowDialog((Form)this, this.gridView2, sender);
+                dlgGridOptions.ShowDialog(this, this.gridView2, sender);
             } // try
             catch (Exception ex)
             {
@@ -632,15 +632,15 @@ namespace Garrodor
                 if (gridView1.FocusedRowHandle < 0) return;
 
                 DateTime SDDate = Convert.ToDateTime(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Taarih"));
-                string SDOrganization = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "LakName"));
-                string SDFromPlace = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDFromPlace"));
-                string SDToPlace = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDToPlace"));
-                string SDWant = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDWant"));
-                string SDOrder = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "MsAzmana"));
-                string SDClientName = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDClientName"));
+                string SDOrganization = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "LakName");
+                string SDFromPlace = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDFromPlace");
+                string SDToPlace = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDToPlace");
+                string SDWant = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDWant");
+                string SDOrder = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "MsAzmana");
+                string SDClientName = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDClientName");
                 decimal SDPrice = gridView1.VGetValue<decimal>(gridView1.FocusedRowHandle, "SDPrice",0);
-                string SDType = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDType"));
-                string Sadran = Convert.ToString(gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "Sadran"));
+                string SDType = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "SDType");
+                string Sadran = gridView1.GetRowCellDisplayText(gridView1.FocusedRowHandle, "Sadran");
 
                 // Every listed field must match for a schedule row to be found. All matches are
                 // collected.

@@ -147,7 +147,7 @@ namespace Garrodor
                 // date to 23:59:59; when a Sadran is chosen, only that Sadran's trips are deleted.
                 sql = "DELETE FROM TableSD WHERE OrgKey=" + OrgKey + " AND SDDate>=" + dtSDDate.DateTime.VToSQLSyntax() +
                     " AND SDDate<=" + dtSDDate.DateTime.VSetTimeTo(23, 59, 59).VToSQLSyntax() +
-                    (((BaseEdit)cbSadran).Text == "" ? "" : " AND Sadran=" + ((BaseEdit)cbSadran).Text.VToSQLSyntax());
+                    (cbSadran.Text == "" ? "" : " AND Sadran=" + cbSadran.Text.VToSQLSyntax());
                 int ret = Program.VExecuteUpdateableSQL(sql);
                 // The count of deleted rows is shown as both progress and total.
                 VDorletor_BLL.VUpdateCounter(txtCounter, ret, ret);
@@ -439,7 +439,7 @@ namespace Garrodor
                 Cursor = Cursors.WaitCursor;
                 sql = "DELETE FROM TableSD WHERE OrgKey=" + OrgKey + " AND SDDate>=" + frm.dateEdit1.DateTime.VToSQLSyntax() +
                     " AND SDDate<=" + frm.dateEdit2.DateTime.VSetTimeTo(23, 59, 59).VToSQLSyntax() +
-                    (((BaseEdit)cbSadran).Text == "" ? "" : " AND Sadran=" + ((BaseEdit)cbSadran).Text.VToSQLSyntax());
+                    (cbSadran.Text == "" ? "" : " AND Sadran=" + cbSadran.Text.VToSQLSyntax());
                 // An order chosen in the dialog narrows the deletion further, on top of the
                 // organization, the date range and the optional Sadran.
                 if (!string.IsNullOrEmpty(frm.cbMsAzmana.Text))

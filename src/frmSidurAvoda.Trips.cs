@@ -111,7 +111,7 @@ namespace Garrodor
             Parameters.Add("Title", Program.Org.org_title.VParse());
             Parameters.Add("SubTitle", Program.Org.org_subtitle.VParse());
             Parameters.Add("Address", Program.Org.org_address.VParse() + " " + Program.Org.org_telephones.VParse());
-            Parameters.Add("DateFrom", ((Control)dtSDDate).Text.VParse());
+            Parameters.Add("DateFrom", dtSDDate.Text.VParse());
         }
 
         private bool OnPrint_SaveFieldsForPrinting(System.Data.DataRow rw, int nRow, int nCol, int nRow2 = -1, int nCol2 = -1)
@@ -466,16 +466,16 @@ namespace Garrodor
         {
             // A "NoProc" tag lets code set the date once without starting a refresh; the tag is
             // cleared so the next change refreshes normally.
-            if (((Control)dtSDDate).Tag != null && ((Control)dtSDDate).Tag.ToString() == "NoProc")
+            if (dtSDDate.Tag != null && dtSDDate.Tag.ToString() == "NoProc")
             {
-                ((Control)dtSDDate).Tag = "";
+                dtSDDate.Tag = "";
                 return;
             }
             // Both ends of the time range keep their times of day but move to the chosen date.
             dtSDTime1.Time = dtSDDate.DateTime.VSetTimeTo(dtSDTime1.Time);
             dtSDTime2.Time = dtSDDate.DateTime.VSetTimeTo(dtSDTime2.Time);
-            ((Control)lblDayName).Text = dtSDDate.DateTime.VDayOfWeek();
-            ((Control)lblDayName).ForeColor = (dtSDDate.DateTime.DayOfWeek == DayOfWeek.Saturday) ? Color.Red : Color.Blue;
+            lblDayName.Text = dtSDDate.DateTime.VDayOfWeek();
+            lblDayName.ForeColor = (dtSDDate.DateTime.DayOfWeek == DayOfWeek.Saturday) ? Color.Red : Color.Blue;
             // Lets the day label repaint before the refresh query runs.
             Application.DoEvents();
             cmdRefresh_Click(sender, e);

@@ -198,13 +198,13 @@ namespace Garrodor
         /// GetFocusedRowCellValue returns null when no row is focused. -1 then stands for "no
         /// trip", because it matches no real key.
         /// </summary>
-        private int PrimKeySD { get { return ((DevExpress.XtraGrid.Views.Grid.GridView)gridView_SD).GetFocusedRowCellValue("PrimKey") == null ? -1 : (int)((DevExpress.XtraGrid.Views.Grid.GridView)gridView_SD).GetFocusedRowCellValue("PrimKey"); } }
+        private int PrimKeySD { get { return gridView_SD.GetFocusedRowCellValue("PrimKey") == null ? -1 : (int)gridView_SD.GetFocusedRowCellValue("PrimKey"); } }
         /// <summary>
         /// Returns null when no row is focused or the key is not in the current view.
         /// </summary>
         private TableSD CurSD { get { return lstSD.View.Find(c => c.PrimKey == PrimKeySD); } }
 
-        private int PrimKeyBuca { get { return ((DevExpress.XtraGrid.Views.Grid.GridView)gridView_Buca).GetFocusedRowCellValue("PrimKeyBuca") == null ? -1 : (int)((DevExpress.XtraGrid.Views.Grid.GridView)gridView_Buca).GetFocusedRowCellValue("PrimKeyBuca"); } }
+        private int PrimKeyBuca { get { return gridView_Buca.GetFocusedRowCellValue("PrimKeyBuca") == null ? -1 : (int)gridView_Buca.GetFocusedRowCellValue("PrimKeyBuca"); } }
         private TableBuca CurBuca { get { return lstBuca.View.Find(c => c.PrimKeyBuca == PrimKeyBuca); } }
         #endregion
         #region Functions
