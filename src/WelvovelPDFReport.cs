@@ -86,8 +86,7 @@ namespace Garrodor
         {
             var arr = txt.ToCharArray();
             Array.Reverse(arr);
-            var reversedText = new string(arr);
-            return reversedText;
+            return new string(arr);
         }
         static bool IfWordIsHebrew(string word)
         {

@@ -206,8 +206,7 @@ namespace Garrodor
 				Options_Global.BkColor_2 = fldErevColor.Color.ToArgb();
 				Options_Global.IsPricesIncludeMyM = fldIsPricesIncludeMyM.Checked;
 				Program.Options_Global = Options_Global;
-				bool _;
-				_ = Program.VSaveObject<TableWork>(Program.Options_Global, true);
+				Program.VSaveObject<TableWork>(Program.Options_Global, true);
 								
                 Options_Local.PrintPreview = fldPrintPreview.Checked;
                 Options_Local.ShowFormsMaximized = fldShowFormsMaximized.Checked;

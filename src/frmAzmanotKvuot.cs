@@ -962,8 +962,7 @@ namespace Garrodor
 
                 frm_Mehiron.WindowState = FormWindowState.Maximized;
 
-                DialogResult dlg = frm_Mehiron.ShowDialog();
-                if (dlg != DialogResult.OK) return;
+                if (frm_Mehiron.ShowDialog() != DialogResult.OK) return;
 
                 // A trip from the price list takes the client, places, car type and price fields
                 // from the selected entry. An empty trip type becomes "מזדמנת".

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Garrodor.WCFGeneric;
-using CNV = System.Convert;
 
 namespace Garrodor
 {

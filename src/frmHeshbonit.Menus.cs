@@ -30,7 +30,7 @@ namespace Garrodor
                 // The flag is changed on the cached list object, so the list and the saved row
                 // stay in step without a reload.
                 c.bLock = false;
-                var err = Program.VSaveObject<TableCabalot>(c);
+                Program.VSaveObject<TableCabalot>(c);
             }
             catch (Exception ex)
             {
@@ -54,7 +54,7 @@ namespace Garrodor
                 this.Cursor = Cursors.WaitCursor;
                 var c = lstHeshboniot[nCurHeshIndex];
                 c.bLock = false;
-                var err = Program.VSaveObject<TableHeshboniot>(c);
+                Program.VSaveObject<TableHeshboniot>(c);
             }
             catch (Exception ex)
             {
@@ -98,11 +98,11 @@ namespace Garrodor
                 obj1.LakAddress = lstHeshboniot[nCurHeshIndex].LakAddress;
                 obj1.LakTelephone = lstHeshboniot[nCurHeshIndex].LakTelephone;
                 obj1.Avur = lstHeshboniot[nCurHeshIndex].Avur;
-                var err = Program.VSaveObject<TableCabalot>(obj1);
+                Program.VSaveObject<TableCabalot>(obj1);
 
                 // obj1.PrimKey is read after VSaveObject, so the link row can be built only after
                 // the receipt is saved.
-                err = Program.VSaveObject<TableHeshCab>(new TableHeshCab { KeyToCabala = obj1.PrimKey, KeyToHeshbonit = lstHeshboniot[nCurHeshIndex].PrimKey});
+                Program.VSaveObject<TableHeshCab>(new TableHeshCab { KeyToCabala = obj1.PrimKey, KeyToHeshbonit = lstHeshboniot[nCurHeshIndex].PrimKey});
 
                 // The receipt goes in at position 0 of the cached list so it appears without a
                 // refetch. The tab switch and cmdCabLast then show it.
@@ -185,13 +185,12 @@ namespace Garrodor
                 // The first item is preselected when the list has any items. With no receipts, the
                 // index stays -1.
                 f.lstListBox.SelectedIndex = f.lstListBox.Items.Count > 0 ? 0 : -1;
-                var res = f.ShowDialog();
-                if (res != DialogResult.OK) return;
+                if (f.ShowDialog() != DialogResult.OK) return;
 
                 // The list order matches lstCabalot, so the dialog's selected index can serve as
                 // the receipt index.
                 nCurCabIndex = f.lstListBox.SelectedIndex;
-                var err = Program.VSaveObject<TableHeshCab>(new TableHeshCab { KeyToHeshbonit = lstHeshboniot[nCurHeshIndex].PrimKey, KeyToCabala = (int)((ListItem)f.lstListBox.SelectedItem).ValueToObj });
+                Program.VSaveObject<TableHeshCab>(new TableHeshCab { KeyToHeshbonit = lstHeshboniot[nCurHeshIndex].PrimKey, KeyToCabala = (int)((ListItem)f.lstListBox.SelectedItem).ValueToObj });
             }
             catch (Exception ex)
             {
@@ -233,13 +232,12 @@ namespace Garrodor
                     f.lstListBox.Items.Add(new ListItem(s, h.PrimKey));
                 }
                 f.lstListBox.SelectedIndex = f.lstListBox.Items.Count > 0 ? 0 : -1;
-                var res = f.ShowDialog();
-                if (res != DialogResult.OK) return;
+                if (f.ShowDialog() != DialogResult.OK) return;
 
                 nCurHeshIndex = f.lstListBox.SelectedIndex;
                 // The receipt key comes from nCurCabIndex, which is the receipt shown before the
                 // dialog opened.
-                var err = Program.VSaveObject<TableHeshCab>(new TableHeshCab { KeyToCabala = lstCabalot[nCurCabIndex].PrimKey, KeyToHeshbonit = (int)((ListItem)f.lstListBox.SelectedItem).ValueToObj });
+                Program.VSaveObject<TableHeshCab>(new TableHeshCab { KeyToCabala = lstCabalot[nCurCabIndex].PrimKey, KeyToHeshbonit = (int)((ListItem)f.lstListBox.SelectedItem).ValueToObj });
             }
             catch (Exception ex)
             {

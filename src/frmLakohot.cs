@@ -159,8 +159,7 @@ namespace Garrodor
         {
             try
             {
-                var rs = MessageBox.Show("?האם ברצונך למחוק את השורה", "מחק שורה נוכחית", MessageBoxButtons.YesNo);
-                if (rs != DialogResult.Yes) return;
+                if (MessageBox.Show("?האם ברצונך למחוק את השורה", "מחק שורה נוכחית", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
 
                 // The key is read from the focused row's PrimKey cell. The row is then located in
                 // the list's View by that key, not by grid position.
@@ -289,8 +288,7 @@ namespace Garrodor
             var qry = from p in pLst
                       where p.LakName != null && p.LakName.Contains(txtFind.Text)
                       select p;
-            var lst = qry.ToList();
-            return lst;
+            return qry.ToList();
         }
 
         private void mnuImport_Click(object sender, EventArgs e)
@@ -339,9 +337,8 @@ namespace Garrodor
         {
             try
             {
-                DialogResult rs = DevExpress.XtraEditors.XtraMessageBox.Show("?האם ברצונך למחוק כל הלקוחות", "מחק הכל",
-                    MessageBoxButtons.YesNo);
-                if (rs != DialogResult.Yes) return;
+                if (DevExpress.XtraEditors.XtraMessageBox.Show("?האם ברצונך למחוק כל הלקוחות", "מחק הכל",
+                    MessageBoxButtons.YesNo) != DialogResult.Yes) return;
                 Cursor = Cursors.WaitCursor;
                 // Only the current organisation's customers are deleted, and the list is then
                 // reloaded from the database.

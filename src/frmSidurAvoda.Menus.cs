@@ -100,8 +100,7 @@ namespace Garrodor
                 frm_Mehiron.cmdExit.Text = (string)frm_Mehiron.cmdExit.Tag;
                 frm_Mehiron.cmdCancel.Visible = true;
                 frm_Mehiron.WindowState = FormWindowState.Maximized;
-                DialogResult res = frm_Mehiron.ShowDialog();
-                if (res == System.Windows.Forms.DialogResult.OK)
+                if (frm_Mehiron.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     TableSD sd = new TableSD()
                     {
