@@ -1093,14 +1093,14 @@ namespace Garrodor
             dtEdit.AppearanceDropDownHeaderHighlight.Font = font;
             dtEdit.AppearanceDropDownHighlight.Font = font;
         }
-        public static void VSetFont(this RepositoryItemComboBox cbCarType, Font font)
+        public static void VSetFont(this RepositoryItemComboBox cb, Font font)
         {
-            cbCarType.Appearance.Font = font;
-            cbCarType.AppearanceDropDown.Font = font;
-            cbCarType.AppearanceFocused.Font = font;
-            cbCarType.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
-            cbCarType.AppearanceDropDown.TextOptions.HAlignment = HorzAlignment.Far;
-            cbCarType.AppearanceFocused.TextOptions.HAlignment = HorzAlignment.Far;
+            cb.Appearance.Font = font;
+            cb.AppearanceDropDown.Font = font;
+            cb.AppearanceFocused.Font = font;
+            cb.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
+            cb.AppearanceDropDown.TextOptions.HAlignment = HorzAlignment.Far;
+            cb.AppearanceFocused.TextOptions.HAlignment = HorzAlignment.Far;
         }
         public static void VSetFont(this RepositoryItemSpinEdit spEdit, Font font)
         {

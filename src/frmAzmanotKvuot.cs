@@ -966,7 +966,7 @@ namespace Garrodor
 
                 // A trip from the price list takes the client, places, car type and price fields
                 // from the selected entry. An empty trip type becomes "מזדמנת".
-                TableConst CurConst = new TableConst()
+                TableConst newConst = new TableConst()
                 {
                     OrgKey = OrgKey,
                     SDTime = DateTime.Now
@@ -998,15 +998,15 @@ namespace Garrodor
                 // minutes (0.75 × 60 = 45), stored as today's date at that time.
                 if (frm_Mehiron.CurMehiron.MehZmanNosiya > 0.0)
                 {
-                    int nHout = (int)frm_Mehiron.CurMehiron.MehZmanNosiya;
-                    double nMinut2 = (frm_Mehiron.CurMehiron.MehZmanNosiya.Value - nHout);
-                    int nMinut = (int)Math.Round((decimal)nMinut2 * 60, 0);
-                    CurConst.ZmanNosiya = DateTime.Today.VSetTimeTo(nHout, nMinut);
+                    int nHour = (int)frm_Mehiron.CurMehiron.MehZmanNosiya;
+                    double dHourFraction = (frm_Mehiron.CurMehiron.MehZmanNosiya.Value - nHour);
+                    int nMinute = (int)Math.Round((decimal)dHourFraction * 60, 0);
+                    newConst.ZmanNosiya = DateTime.Today.VSetTimeTo(nHour, nMinute);
                 }
-                CurConst.SDPrice = frm_Mehiron.CurMehiron.MehPrice;
+                newConst.SDPrice = frm_Mehiron.CurMehiron.MehPrice;
 
                 // Like a manual add, the trip is only saved by cmdUpdate_Click.
-                lstConst.Add(CurConst);
+                lstConst.Add(newConst);
 
                 // Reloads the lower grid for whichever row is now focused.
                 gridView1_FocusedRowChanged(sender, null);

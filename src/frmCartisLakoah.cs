@@ -78,10 +78,10 @@ namespace Garrodor
             {
                 // Debit and balance amounts are shown only to boss and auditor levels. This is
                 // reapplied after every load, refresh, print and grid-options dialog.
-                bool isBoss = VIsUser(enLevel.boss, enLevel.auditor);
-                gridColumn_Hova.Visible = isBoss;
-                gridColumn_Itra.Visible = isBoss;
-                if (!isBoss)
+                bool bShowPrices = VIsUser(enLevel.boss, enLevel.auditor);
+                gridColumn_Hova.Visible = bShowPrices;
+                gridColumn_Itra.Visible = bShowPrices;
+                if (!bShowPrices)
                 {
                     // The hidden amount columns are also marked with Tag "X".
                     gridColumn_Hova.Tag = "X";

@@ -802,16 +802,16 @@ namespace Garrodor
         /// <summary>
         /// The OPENFRMT folder of the uniform-structure files; "" until it is found or chosen.
         /// </summary>
-        string ci = "";
+        string m_openfrmt_dir = "";
         string openfrmt_dir
         {
             get
             {
-                return ci;  
+                return m_openfrmt_dir;  
             }
             set
             {
-                ci = value;
+                m_openfrmt_dir = value;
             }
         }
         /// <summary>

@@ -617,7 +617,7 @@ namespace Garrodor
             {
                 Cursor = Cursors.WaitCursor;
                 DataRow rw = null;
-                object keyValue = null;
+                object cellValue = null;
                 pDS.tbl_print.Rows.Clear();
                 GridView grid = VIsHeshbonit ? gridView_Hesh : gridView_Cab;
                 for (int nRow = 0; nRow < grid.DataRowCount; nRow++)
@@ -628,8 +628,8 @@ namespace Garrodor
                     {
                         if (OnPrint_SaveFieldsForPrinting(rw,nRow,nCol) == false)
                         {
-                            keyValue = grid.GetRowCellValue(nRow, grid.Columns[nCol]);
-                            rw["text" + nCol.ToString()] = (keyValue == null ? "" : keyValue.ToString());
+                            cellValue = grid.GetRowCellValue(nRow, grid.Columns[nCol]);
+                            rw["text" + nCol.ToString()] = (cellValue == null ? "" : cellValue.ToString());
                         }
                     }
                     pDS.tbl_print.Rows.Add(rw);
