@@ -269,8 +269,10 @@ namespace Garrodor
             }
             catch (Exception ex)
             {
-                // Errors are shown and swallowed, so when rendering fails OnPrintDocument finds an
-                // empty list and throws "no stream to print".
+                // A file's error goes up to PrintToPDFFile, which shows it and returns null. A
+                // printer run's error is shown and swallowed, so OnPrintDocument finds an empty
+                // list and throws "no stream to print".
+                if (!string.IsNullOrEmpty(PathToOutputFile)) throw;
                 MessageBox.Show(ex.Message + "\r\n" + ex.StackTrace);
             }
             finally { }
@@ -416,9 +418,9 @@ namespace Garrodor
         }
         /// <summary>
         /// The order of the checks matters: a Windows "&lt;DIR&gt;" line counts first, then "." and
-        /// ".." are turned away before the Unix all-permissions test. The "." line in Parse's
-        /// sample begins with drwxrwxrwx and would otherwise count as a directory. Only
-        /// "drwxrwxrwx" is recognised, so the ".." line's "drwxr-xr-x" is not a directory here.
+        /// ".." are turned away before the Unix test. The "." line in Parse's sample begins with
+        /// "d" and would otherwise count as a directory. A Unix line counts by its leading "d",
+        /// whatever its permissions, such as "drwxr-xr-x".
         /// </summary>
         public bool IsDir
         {
@@ -426,7 +428,7 @@ namespace Garrodor
             {
                 if (OriginString.ToUpper().Contains("<DIR>")) return true;
                 if (Name == "." || Name == "..") return false;
-                if (OriginString.ToLower().Contains("drwxrwxrwx")) return true;
+                if (OriginString.ToLower().StartsWith("d")) return true;
                 return false;
             }
         }
@@ -791,7 +793,7 @@ namespace Garrodor
         /// <summary>
         /// Subclasses supply the data through VFill_DataSet, which returns null here and so ends
         /// with an empty path, and the parameters through OnPrint_SetParameters. The path is
-        /// returned even when PrintToPDFFile has failed and shown an error.
+        /// null when PrintToPDFFile has failed and shown an error.
         /// </summary>
         protected string VPrintToPDFFile()
         {
@@ -808,8 +810,7 @@ namespace Garrodor
             VExt.VSetDataTable(l_PrintRpt.Report, ds.tbl_print);
             OnPrint_SetParameters(l_PrintRpt.Report);
 
-            l_PrintRpt.PrintToPDFFile();
-            return l_PrintRpt.PathToOutputFile;
+            return l_PrintRpt.PrintToPDFFile();
         }
         protected virtual Garrodor.Data.printDataSet VFill_DataSet()
         {

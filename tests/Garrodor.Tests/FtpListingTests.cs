@@ -22,6 +22,8 @@ namespace Garrodor.Tests
             Assert.Equal("updater.exe", item.Name);
             Assert.Equal("Dec 13 14:26", item.Date);
             Assert.False(item.IsDir);
+            Assert.True(item.Parse("drwxr-xr-x   2 root     root         4096 Dec 13 14:26 updates"));
+            Assert.True(item.IsDir);
         }
     }
 }

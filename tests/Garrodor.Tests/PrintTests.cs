@@ -110,5 +110,16 @@ namespace Garrodor.Tests
             Assert.DoesNotContain("לקוח בלי כתובת", names);
             Assert.Equal(before, Mails().Length);
         }
+
+        [Fact]
+        public void PdfThatCannotBeWrittenShowsTheErrorAndGivesNoPath()
+        {
+            var rpt = new VPrintReport { PathToReport = Program.AppPath + "\\frmCablanim.rdlc", PathToOutputFile = Path.GetTempPath() };
+            using (Ui ui = Ui.Answer(Ui.Reply(DialogResult.OK)))
+            {
+                Assert.Null(rpt.PrintToPDFFile());
+                Assert.Single(ui.Texts);
+            }
+        }
     }
 }
