@@ -44,8 +44,9 @@ namespace Garrodor
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                // With no quotes, the header save is skipped and treated as successful, so only
-                // changed detail lines are saved.
+                // The header fields go into the current quote first. With no quotes, the header
+                // save is skipped and treated as successful, so only changed detail lines are saved.
+                if (lstAtcaotMehir.Count > 0) cmdEndEditAtzaa_Click(sender, e);
                 bool b = (lstAtcaotMehir.Count > 0) ? Program.VSaveObject<WCFGeneric.tblAtcaotMehir>(lstAtcaotMehir[CurIndex]) : true;
                 b = b && Program.VSaveChangedObjects<WCFGeneric.tblAtcaotMehirDetails>(lstAtcaotMehirDetails);
                 // The count shown is the number of quotes plus the number of loaded detail lines,
@@ -1618,6 +1619,7 @@ namespace Garrodor
 
         private void mnuImport_Click(object sender, EventArgs e)
         {
+            bool bFileChosen = false;
             try
             {
                 OpenFileDialog dlg = new OpenFileDialog();
@@ -1628,6 +1630,7 @@ namespace Garrodor
                 dlg.Multiselect = false;
                 dlg.Filter = "Access files (*.mdb)|*.mdb";
                 if (dlg.ShowDialog() != DialogResult.OK) return;
+                bFileChosen = true;
                 // The chosen file path is stored under "Import" and offered as the start directory
                 // the next time the dialog opens.
                 Program.m_RegKey.SetValue("Import", dlg.FileName);
@@ -1641,7 +1644,7 @@ namespace Garrodor
                 MessageBox.Show("יבוא הצעות מחיר הסתיים בהצלחה");
             }
             catch (Exception exc) { MessageBox.Show(exc.Message + "\r\n" + exc.StackTrace); }
-            finally { txtCounter.Visible = false; cmdRefresh_Click(sender,e);  VSetControlsStatus(); this.Cursor = Cursors.Default; }                    
+            finally { txtCounter.Visible = false; if (bFileChosen) cmdRefresh_Click(sender,e);  VSetControlsStatus(); this.Cursor = Cursors.Default; }                    
 
         }
 

@@ -501,6 +501,7 @@ namespace Garrodor
 
         private void mnuImport_Click(object sender, EventArgs e)
         {
+            bool bFileChosen = false;
             try
             {
                 OpenFileDialog dlg = new OpenFileDialog();
@@ -511,6 +512,7 @@ namespace Garrodor
                 dlg.Filter = "Access files (*.mdb)|*.mdb";
                 if (dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return;
+                bFileChosen = true;
                 // Stores the chosen file's folder as the next start directory.
                 Program.m_RegKey.SetValue("Import", System.IO.Path.GetDirectoryName(dlg.FileName));
                 VDorletor_BLL.VPathTo_mdb_file = dlg.FileName;
@@ -524,8 +526,8 @@ namespace Garrodor
                     return;
 
                 // The refresh here and the one in finally both run on success, so the list is
-                // loaded twice; the finally refresh also reloads after a failed or cancelled
-                // import.
+                // loaded twice; the finally refresh also reloads after a failed import, but not
+                // after a cancelled file dialog, which keeps the unsaved edits.
                 cmdRefresh_Click(sender, e);
                 MessageBox.Show("יבוא קבלנים הסתיים בהצלחה");
             }
@@ -537,7 +539,7 @@ namespace Garrodor
             finally
             {
                 txtCounter.Visible = false;
-                cmdRefresh_Click(sender, e);
+                if (bFileChosen) cmdRefresh_Click(sender, e);
                 VSetControlsStatus();
                 this.Cursor = Cursors.Default;
             }

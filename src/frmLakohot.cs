@@ -293,6 +293,7 @@ namespace Garrodor
 
         private void mnuImport_Click(object sender, EventArgs e)
         {
+            bool bFileChosen = false;
             try
             {
                 using (var dlg = new System.Windows.Forms.OpenFileDialog())
@@ -306,6 +307,7 @@ namespace Garrodor
                     dlg.Multiselect = false;
                     dlg.Filter = "Access files (*.mdb)|*.mdb";
                     if (dlg.ShowDialog() != DialogResult.OK) return;
+                    bFileChosen = true;
                     Program.m_RegKey.SetValue("Import", System.IO.Path.GetDirectoryName(dlg.FileName));
                     VDorletor_BLL.VPathTo_mdb_file = dlg.FileName;
                     Cursor = Cursors.WaitCursor;
@@ -325,9 +327,9 @@ namespace Garrodor
             finally
             {
                 txtCounter.Visible = false;
-                // The list is refreshed on every exit path, including a cancelled dialog or a
-                // failed import, so the grid matches the database afterward.
-                cmdRefresh_Click(sender, e);
+                // The list is refreshed after an import, including a failed one, so the grid
+                // matches the database afterward. A cancelled dialog keeps the unsaved edits.
+                if (bFileChosen) cmdRefresh_Click(sender, e);
                 VSetControlsStatus();
                 Cursor = Cursors.Default;
             }

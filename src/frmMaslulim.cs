@@ -369,6 +369,7 @@ namespace Garrodor
 
         private void mnuImport_Click(object sender, EventArgs e)
         {
+            bool bFileChosen = false;
             try
             {
                 OpenFileDialog dlg = new OpenFileDialog();
@@ -380,6 +381,7 @@ namespace Garrodor
 
                 if (dlg.ShowDialog() != DialogResult.OK)
                     return;
+                bFileChosen = true;
                 // The registry stores the file's folder, which is later read back as
                 // InitialDirectory for the next import.
                 Program.m_RegKey.SetValue("Import", System.IO.Path.GetDirectoryName(dlg.FileName));
@@ -406,9 +408,9 @@ namespace Garrodor
             finally
             {
                 txtCounter.Visible = false;
-                // This refresh runs on every path out of the method. After a successful import
-                // that means a second refresh, on top of the one above.
-                this.cmdRefresh_Click(sender, e);
+                // This refresh runs on every path out of the method once a file is chosen. After a
+                // successful import that means a second refresh, on top of the one above.
+                if (bFileChosen) this.cmdRefresh_Click(sender, e);
                 this.VSetControlsStatus();
                 this.Cursor = Cursors.Default;
             }

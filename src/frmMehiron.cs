@@ -470,6 +470,7 @@ namespace Garrodor
         }
         private void mnuImport_Click(object sender, EventArgs e)
         {
+            bool bFileChosen = false;
             try
             {
                 OpenFileDialog dlg = new OpenFileDialog();
@@ -480,6 +481,7 @@ namespace Garrodor
                 dlg.Filter = @"Access files (*.mdb)|*.mdb";
                 if (dlg.ShowDialog() != DialogResult.OK)
                     return;
+                bFileChosen = true;
                 Program.m_RegKey.SetValue("Import", dlg.FileName);
                 VDorletor_BLL.VPathTo_mdb_file = dlg.FileName;
 
@@ -503,7 +505,7 @@ namespace Garrodor
             finally
             {
                 txtCounter.Visible = false;
-                cmdRefresh_Click(sender, e);
+                if (bFileChosen) cmdRefresh_Click(sender, e);
                 VSetControlsStatus();
                 this.Cursor = Cursors.Default;
             }

@@ -365,6 +365,7 @@ namespace Garrodor
 
         private void mnuImport_Click(object sender, EventArgs e)
         {
+            bool bFileChosen = false;
             try
             {
                 // select import file
@@ -377,6 +378,7 @@ namespace Garrodor
                 dlg.Multiselect = false;
                 dlg.Filter = "Access files (*.mdb)|*.mdb";
                 if (dlg.ShowDialog() != DialogResult.OK) return;
+                bFileChosen = true;
                 Program.m_RegKey.SetValue("Import", System.IO.Path.GetDirectoryName(dlg.FileName));
                 // The import routine reads its source path from this static field, so it must be
                 // set before the call.
@@ -400,7 +402,7 @@ namespace Garrodor
             finally
             {
                 txtCounter.Visible = false;
-                cmdRefresh_Click(sender, e);
+                if (bFileChosen) cmdRefresh_Click(sender, e);
                 VSetControlsStatus();
                 this.Cursor = Cursors.Default;
             }

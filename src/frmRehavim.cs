@@ -289,6 +289,7 @@ namespace Garrodor {
         } // private void mnuLock_Click(object sender, EventArgs e)
 
         private void mnuImport_Click(object sender, EventArgs e) {
+            bool bFileChosen = false;
             try {
                 OpenFileDialog dlg = new OpenFileDialog();
                 dlg.CheckFileExists = true;
@@ -300,6 +301,7 @@ namespace Garrodor {
                 dlg.Filter = "Access files (*.mdb)|*.mdb";
                 if (dlg.ShowDialog() != DialogResult.OK)
                     return;
+                bFileChosen = true;
 
                 // update the registery 
                 Program.m_RegKey.SetValue("Import", System.IO.Path.GetDirectoryName(dlg.FileName));
@@ -319,8 +321,9 @@ namespace Garrodor {
             } finally {
                 txtCounter.Visible = false;
                 // Because this runs in finally, the list is reloaded after every import attempt,
-                // including the successful one that already refreshed.
-                cmdRefresh_Click(sender, e);
+                // including the successful one that already refreshed. A cancelled file dialog
+                // keeps the unsaved edits.
+                if (bFileChosen) cmdRefresh_Click(sender, e);
                 VSetControlsStatus();
                 this.Cursor = Cursors.Default;
             }

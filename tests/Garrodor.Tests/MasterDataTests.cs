@@ -141,6 +141,7 @@ namespace Garrodor.Tests
                 Press(frm, "cmdUpdate");
                 Assert.Equal("03-7654321", Program.VGetDBSValue("SELECT CabTelephone FROM TableCablans WHERE PrimKey=" + cab.PrimKey, ""));
                 TypeInto(frm, row, "הערות", "נסגר עם עריכה פתוחה");
+                using (Ui.Answer(Ui.Reply(DialogResult.Cancel))) Get<ToolStripMenuItem>(frm, "mnuImport").PerformClick();
             }
             finally { frm.Close(); }
             Assert.Equal("נסגר עם עריכה פתוחה", Program.VGetDBSValue("SELECT CabComments FROM TableCablans WHERE PrimKey=" + cab.PrimKey, ""));

@@ -379,8 +379,10 @@ namespace Garrodor.Tests
             Click(frm, "cmdAddNew");
             Assert.Equal(3, Lines(q.PrimKey).Length);
             Edit(g, g.FocusedRowHandle, "Comments", "Line-New");
+            Screen.Get<TextEdit>(frm, "fld_Tel").Text = "04-5550002";
             Click(frm, "cmdUpdate");
             Assert.Equal("Line-New", Lines(q.PrimKey)[2].Comments);
+            Assert.Equal("04-5550002", Program.VGetItem<tblAtcaotMehir>("SELECT * FROM tblAtcaotMehir WHERE PrimKey=" + q.PrimKey).Tel);
 
             using (Ui.Answer(Ui.Reply(DialogResult.Yes)))
             {
